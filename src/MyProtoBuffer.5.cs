@@ -1,0 +1,1257 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+#pragma warning disable CS1591, CS0612
+public sealed partial class MyProtoBuffer : TypeModel
+{
+    /// <summary>
+    /// Fills a from the reader, or a new instance when a is null. Fields missing from the stream
+    /// keep their current values, so passing an existing object merges into it rather than
+    /// resetting it.
+    /// </summary>
+    private static global::MoveAction Read(global::MoveAction a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message, and that ends the loop.
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    // The instance is created on the first field seen, whatever its number, and
+                    // registered with the reader through NoteObject before any value is set. Every
+                    // case repeats this step, so no case depends on another having run first.
+                    if (a == null)
+                    {
+                        global::MoveAction moveAction = new global::MoveAction();
+                        ProtoReader.NoteObject(moveAction, b);
+                        a = moveAction;
+                    }
+                    global::MoveAction moveAction2 = a;
+                    string text = b.ReadString();
+                    // Only a non-null string replaces the current value.
+                    if (text != null)
+                    {
+                        moveAction2.moveType = text;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    if (a == null)
+                    {
+                        global::MoveAction moveAction3 = new global::MoveAction();
+                        ProtoReader.NoteObject(moveAction3, b);
+                        a = moveAction3;
+                    }
+                    a.id = b.ReadInt32();
+                    break;
+                }
+                case 3:
+                {
+                    if (a == null)
+                    {
+                        global::MoveAction moveAction4 = new global::MoveAction();
+                        ProtoReader.NoteObject(moveAction4, b);
+                        a = moveAction4;
+                    }
+                    // The coordinate is stored as a byte, matching how the other action types
+                    // write x and y.
+                    a.x = b.ReadByte();
+                    break;
+                }
+                case 4:
+                {
+                    if (a == null)
+                    {
+                        global::MoveAction moveAction5 = new global::MoveAction();
+                        ProtoReader.NoteObject(moveAction5, b);
+                        a = moveAction5;
+                    }
+                    a.y = b.ReadByte();
+                    break;
+                }
+                case 5:
+                {
+                    if (a == null)
+                    {
+                        global::MoveAction moveAction6 = new global::MoveAction();
+                        ProtoReader.NoteObject(moveAction6, b);
+                        a = moveAction6;
+                    }
+                    // ReadDateTime consumes the nested message that BclHelpers.WriteDateTime
+                    // produces. The field's wire type is therefore String, not Variant.
+                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    break;
+                }
+                // Unknown field numbers are skipped rather than rejected, so data carrying extra
+                // fields still reads.
+                default:
+                    if (a == null)
+                    {
+                        global::MoveAction moveAction7 = new global::MoveAction();
+                        ProtoReader.NoteObject(moveAction7, b);
+                        a = moveAction7;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        // A message with no fields still produces a new instance with default values. This method
+        // never returns null.
+        if (a == null)
+        {
+            global::MoveAction moveAction8 = new global::MoveAction();
+            ProtoReader.NoteObject(moveAction8, b);
+            a = moveAction8;
+        }
+        return a;
+    }
+
+    private static void Write(global::NewBuildingAction a, global::ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::NewBuildingAction))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::NewBuildingAction), a.GetType());
+        }
+        int num = a.buildingType;
+        // Zero is the default and is left out. On read, the target keeps its current value, which
+        // is also 0 for a new instance, so an explicit 0 and an absent field look the same.
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        }
+        byte b2 = a.x;
+        // x and y are bytes, so coordinates are limited to 0..255. The value 0 counts as the
+        // default and is omitted.
+        if (b2 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteByte(b2, b);
+        }
+        byte b3 = a.y;
+        if (b3 != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteByte(b3, b);
+        }
+        // The timestamp has no default check and is written on every call, even for
+        // default(DateTime). BclHelpers writes it as a nested message, which is why the header
+        // uses WireType.String rather than Variant.
+        DateTime dataTime = a.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
+        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
+    }
+    
+    /// <summary>
+    /// Fills a from the reader, or a new instance when a is null. Fields missing from the stream
+    /// keep the value they already had, so passing an existing object merges into it.
+    /// </summary>
+    private static global::NewBuildingAction Read(global::NewBuildingAction a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if (a == null)
+                        {
+                            global::NewBuildingAction newBuildingAction = new global::NewBuildingAction();
+                            ProtoReader.NoteObject(newBuildingAction, b);
+                            a = newBuildingAction;
+                        }
+                        a.buildingType = b.ReadInt32();
+                        break;
+                    }
+                case 2:
+                    {
+                        if (a == null)
+                        {
+                            global::NewBuildingAction newBuildingAction2 = new global::NewBuildingAction();
+                            ProtoReader.NoteObject(newBuildingAction2, b);
+                            a = newBuildingAction2;
+                        }
+                        a.x = b.ReadByte();
+                        break;
+                    }
+                case 3:
+                    {
+                        if (a == null)
+                        {
+                            global::NewBuildingAction newBuildingAction3 = new global::NewBuildingAction();
+                            ProtoReader.NoteObject(newBuildingAction3, b);
+                            a = newBuildingAction3;
+                        }
+                        a.y = b.ReadByte();
+                        break;
+                    }
+                case 4:
+                    {
+                        if (a == null)
+                        {
+                            global::NewBuildingAction newBuildingAction4 = new global::NewBuildingAction();
+                            ProtoReader.NoteObject(newBuildingAction4, b);
+                            a = newBuildingAction4;
+                        }
+                        a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                        break;
+                    }
+                default:
+                    if (a == null)
+                    {
+                        global::NewBuildingAction newBuildingAction5 = new global::NewBuildingAction();
+                        ProtoReader.NoteObject(newBuildingAction5, b);
+                        a = newBuildingAction5;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        if (a == null)
+        {
+            global::NewBuildingAction newBuildingAction6 = new global::NewBuildingAction();
+            ProtoReader.NoteObject(newBuildingAction6, b);
+            a = newBuildingAction6;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Field 1 is skipped when it is 0. Fields 2 to 7 follow in ascending order, each as repeated
+    /// unpacked int32 values.
+    /// </summary>
+    private static void Write(global::NewLayoutAction a, global::ProtoBuf.ProtoWriter b)
+    {
+        // Only the exact type is accepted. No subtype marker is written, so a derived instance
+        // would read back as the base type and lose its extra members. Throwing here stops that.
+        if (a.GetType() != typeof(global::NewLayoutAction))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::NewLayoutAction), a.GetType());
+        }
+        int num = a.layoutIndex;
+        if (num != 0)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+        }
+        // The six arrays are written independently, and their lengths are never compared. The
+        // reader rebuilds each one from its field number alone. Any pairing of ids with positions
+        // by index therefore depends on the caller keeping the arrays the same length.
+        int[] buildingIds = a.buildingIds;
+        // A null or zero-length array writes nothing. After a round trip into a fresh instance,
+        // that field is null rather than an empty array.
+        if (buildingIds != null)
+        {
+            int[] array = buildingIds;
+            for (int i = 0; i < array.Length; i++)
+            {
+                int num2 = array[i];
+                // One header is written per element, so the data is unpacked. A negative int32
+                // written as a varint takes ten bytes.
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+            }
+        }
+        int[] buildingPositionsX = a.buildingPositionsX;
+        if (buildingPositionsX != null)
+        {
+            int[] array2 = buildingPositionsX;
+            for (int j = 0; j < array2.Length; j++)
+            {
+                int num3 = array2[j];
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+            }
+        }
+        int[] buildingPositionsY = a.buildingPositionsY;
+        if (buildingPositionsY != null)
+        {
+            int[] array3 = buildingPositionsY;
+            for (int k = 0; k < array3.Length; k++)
+            {
+                int num4 = array3[k];
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+            }
+        }
+        int[] destroyableIds = a.destroyableIds;
+        if (destroyableIds != null)
+        {
+            int[] array4 = destroyableIds;
+            for (int l = 0; l < array4.Length; l++)
+            {
+                int num5 = array4[l];
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+            }
+        }
+        int[] destroyablePositionsX = a.destroyablePositionsX;
+        if (destroyablePositionsX != null)
+        {
+            int[] array5 = destroyablePositionsX;
+            for (int m = 0; m < array5.Length; m++)
+            {
+                int num6 = array5[m];
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num6, b);
+            }
+        }
+        int[] destroyablePositionsY = a.destroyablePositionsY;
+        if (destroyablePositionsY != null)
+        {
+            int[] array6 = destroyablePositionsY;
+            for (int n = 0; n < array6.Length; n++)
+            {
+                int num7 = array6[n];
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Accepts each repeated int field in packed or unpacked form and appends it to any array
+    /// already on the instance. Field 1 overwrites layoutIndex.
+    /// </summary>
+    private static global::NewLayoutAction Read(global::NewLayoutAction a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        // This holds the current property value for whichever case is running. Each case reloads
+        // it before use, so nothing carries over between fields.
+        int[] array;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction, b);
+                        a = newLayoutAction;
+                    }
+                    a.layoutIndex = b.ReadInt32();
+                    break;
+                }
+                case 2:
+                {
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction2 = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction2, b);
+                        a = newLayoutAction2;
+                    }
+                    global::NewLayoutAction newLayoutAction3 = a;
+                    // Values read here are appended to whatever the property already holds rather
+                    // than replacing it. This merges into an instance the caller passed in. It
+                    // also covers a field split into runs by other fields. For example, ids 1 and
+                    // 2, then a field 3 value, then id 7 give buildingIds {1,2} after the first
+                    // run and {1,2,7} after the second.
+                    array = newLayoutAction3.buildingIds;
+                    List<int> list = new List<int>();
+                    // A header with wire type String means the values arrived packed in one
+                    // length-prefixed block. Any other wire type means one header per value, which
+                    // is the form Write(NewLayoutAction) emits. Both forms are accepted, so data
+                    // from either writer style reads back the same. The same branch repeats for
+                    // fields 3 to 7.
+                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber = b.FieldNumber;
+                        // The first value belongs to the header the outer loop already consumed.
+                        // TryReadFieldHeader then takes further headers only while they carry this
+                        // same field number. Any other field is left for the switch.
+                        do
+                        {
+                            list.Add(b.ReadInt32());
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        {
+                            list.Add(b.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token, b);
+                    }
+                    int[] array2 = array;
+                    int num2;
+                    if (array == null)
+                    {
+                        num2 = 0;
+                    }
+                    else
+                    {
+                        num2 = array2.Length;
+                    }
+                    int num3 = num2;
+                    // The new array is sized as the old length plus the count just read. With 3
+                    // existing values and 2 read, it has 5 elements: the old ones at indexes 0..2
+                    // and the new ones at 3..4. A null property counts as length 0, so the first
+                    // run yields exactly the values read.
+                    int[] array3 = new int[num2 + list.Count];
+                    if (num3 != 0)
+                    {
+                        array.CopyTo(array3, 0);
+                    }
+                    list.CopyTo(array3, num3);
+                    int[] array4 = array3;
+                    if (array4 != null)
+                    {
+                        newLayoutAction3.buildingIds = array4;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction4 = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction4, b);
+                        a = newLayoutAction4;
+                    }
+                    global::NewLayoutAction newLayoutAction5 = a;
+                    array = newLayoutAction5.buildingPositionsX;
+                    List<int> list2 = new List<int>();
+                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber2 = b.FieldNumber;
+                        do
+                        {
+                            list2.Add(b.ReadInt32());
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber2));
+                    }
+                    else
+                    {
+                        global::ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        {
+                            list2.Add(b.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token2, b);
+                    }
+                    int[] array5 = array;
+                    int num4;
+                    if (array == null)
+                    {
+                        num4 = 0;
+                    }
+                    else
+                    {
+                        num4 = array5.Length;
+                    }
+                    int num5 = num4;
+                    int[] array6 = new int[num4 + list2.Count];
+                    if (num5 != 0)
+                    {
+                        array.CopyTo(array6, 0);
+                    }
+                    list2.CopyTo(array6, num5);
+                    int[] array7 = array6;
+                    if (array7 != null)
+                    {
+                        newLayoutAction5.buildingPositionsX = array7;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction6 = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction6, b);
+                        a = newLayoutAction6;
+                    }
+                    global::NewLayoutAction newLayoutAction7 = a;
+                    array = newLayoutAction7.buildingPositionsY;
+                    List<int> list3 = new List<int>();
+                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber3 = b.FieldNumber;
+                        do
+                        {
+                            list3.Add(b.ReadInt32());
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber3));
+                    }
+                    else
+                    {
+                        global::ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        {
+                            list3.Add(b.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token3, b);
+                    }
+                    int[] array8 = array;
+                    int num6;
+                    if (array == null)
+                    {
+                        num6 = 0;
+                    }
+                    else
+                    {
+                        num6 = array8.Length;
+                    }
+                    int num7 = num6;
+                    int[] array9 = new int[num6 + list3.Count];
+                    if (num7 != 0)
+                    {
+                        array.CopyTo(array9, 0);
+                    }
+                    list3.CopyTo(array9, num7);
+                    int[] array10 = array9;
+                    if (array10 != null)
+                    {
+                        newLayoutAction7.buildingPositionsY = array10;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction8 = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction8, b);
+                        a = newLayoutAction8;
+                    }
+                    global::NewLayoutAction newLayoutAction9 = a;
+                    array = newLayoutAction9.destroyableIds;
+                    List<int> list4 = new List<int>();
+                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber4 = b.FieldNumber;
+                        do
+                        {
+                            list4.Add(b.ReadInt32());
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber4));
+                    }
+                    else
+                    {
+                        global::ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        {
+                            list4.Add(b.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token4, b);
+                    }
+                    int[] array11 = array;
+                    int num8;
+                    if (array == null)
+                    {
+                        num8 = 0;
+                    }
+                    else
+                    {
+                        num8 = array11.Length;
+                    }
+                    int num9 = num8;
+                    int[] array12 = new int[num8 + list4.Count];
+                    if (num9 != 0)
+                    {
+                        array.CopyTo(array12, 0);
+                    }
+                    list4.CopyTo(array12, num9);
+                    int[] array13 = array12;
+                    if (array13 != null)
+                    {
+                        newLayoutAction9.destroyableIds = array13;
+                    }
+                    break;
+                }
+                case 6:
+                {
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction10 = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction10, b);
+                        a = newLayoutAction10;
+                    }
+                    global::NewLayoutAction newLayoutAction11 = a;
+                    array = newLayoutAction11.destroyablePositionsX;
+                    List<int> list5 = new List<int>();
+                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber5 = b.FieldNumber;
+                        do
+                        {
+                            list5.Add(b.ReadInt32());
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber5));
+                    }
+                    else
+                    {
+                        global::ProtoBuf.SubItemToken token5 = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        {
+                            list5.Add(b.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token5, b);
+                    }
+                    int[] array14 = array;
+                    int num10;
+                    if (array == null)
+                    {
+                        num10 = 0;
+                    }
+                    else
+                    {
+                        num10 = array14.Length;
+                    }
+                    int num11 = num10;
+                    int[] array15 = new int[num10 + list5.Count];
+                    if (num11 != 0)
+                    {
+                        array.CopyTo(array15, 0);
+                    }
+                    list5.CopyTo(array15, num11);
+                    int[] array16 = array15;
+                    if (array16 != null)
+                    {
+                        newLayoutAction11.destroyablePositionsX = array16;
+                    }
+                    break;
+                }
+                case 7:
+                {
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction12 = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction12, b);
+                        a = newLayoutAction12;
+                    }
+                    global::NewLayoutAction newLayoutAction13 = a;
+                    array = newLayoutAction13.destroyablePositionsY;
+                    List<int> list6 = new List<int>();
+                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber6 = b.FieldNumber;
+                        do
+                        {
+                            list6.Add(b.ReadInt32());
+                        }
+                        while (b.TryReadFieldHeader(fieldNumber6));
+                    }
+                    else
+                    {
+                        global::ProtoBuf.SubItemToken token6 = ProtoReader.StartSubItem(b);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        {
+                            list6.Add(b.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token6, b);
+                    }
+                    int[] array17 = array;
+                    int num12;
+                    if (array == null)
+                    {
+                        num12 = 0;
+                    }
+                    else
+                    {
+                        num12 = array17.Length;
+                    }
+                    int num13 = num12;
+                    int[] array18 = new int[num12 + list6.Count];
+                    if (num13 != 0)
+                    {
+                        array.CopyTo(array18, 0);
+                    }
+                    list6.CopyTo(array18, num13);
+                    int[] array19 = array18;
+                    if (array19 != null)
+                    {
+                        newLayoutAction13.destroyablePositionsY = array19;
+                    }
+                    break;
+                }
+                default:
+                    if (a == null)
+                    {
+                        global::NewLayoutAction newLayoutAction14 = new global::NewLayoutAction();
+                        ProtoReader.NoteObject(newLayoutAction14, b);
+                        a = newLayoutAction14;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        if (a == null)
+        {
+            global::NewLayoutAction newLayoutAction15 = new global::NewLayoutAction();
+            ProtoReader.NoteObject(newLayoutAction15, b);
+            a = newLayoutAction15;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Field 1 is omitted when message is null. Field 2, the timestamp, is always written, so even
+    /// an otherwise empty notice has a non-empty body.
+    /// </summary>
+    private static void Write(global::OutOfSyncMessage a, global::ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::OutOfSyncMessage))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::OutOfSyncMessage), a.GetType());
+        }
+        string text = a.message;
+        if (text != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+        }
+        DateTime dataTime = a.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
+    }
+
+    /// <summary>
+    /// Field 1 sets message and field 2 sets timestamp. Anything else is skipped, and an empty body
+    /// still yields a new instance.
+    /// </summary>
+    private static global::OutOfSyncMessage Read(global::OutOfSyncMessage a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if (a == null)
+                    {
+                        global::OutOfSyncMessage outOfSyncMessage = new global::OutOfSyncMessage();
+                        ProtoReader.NoteObject(outOfSyncMessage, b);
+                        a = outOfSyncMessage;
+                    }
+                    global::OutOfSyncMessage outOfSyncMessage2 = a;
+                    string text = b.ReadString();
+                    if (text != null)
+                    {
+                        outOfSyncMessage2.message = text;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    if (a == null)
+                    {
+                        global::OutOfSyncMessage outOfSyncMessage3 = new global::OutOfSyncMessage();
+                        ProtoReader.NoteObject(outOfSyncMessage3, b);
+                        a = outOfSyncMessage3;
+                    }
+                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    break;
+                }
+                default:
+                    if (a == null)
+                    {
+                        global::OutOfSyncMessage outOfSyncMessage4 = new global::OutOfSyncMessage();
+                        ProtoReader.NoteObject(outOfSyncMessage4, b);
+                        a = outOfSyncMessage4;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        if (a == null)
+        {
+            global::OutOfSyncMessage outOfSyncMessage5 = new global::OutOfSyncMessage();
+            ProtoReader.NoteObject(outOfSyncMessage5, b);
+            a = outOfSyncMessage5;
+        }
+        return a;
+    }
+    
+    /// <summary>
+    /// Fields go out in ascending order 1..5. Null strings and null data are omitted, while the
+    /// timestamp is always written.
+    /// </summary>
+    private static void Write(global::ProtoSaveFile a, global::ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::ProtoSaveFile))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFile), a.GetType());
+        }
+        string text = a.user;
+        if (text != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+        }
+        string text2 = a.saveFileUser;
+        if (text2 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text2, b);
+        }
+        // A null data array writes nothing. A zero-length array still writes field 3 with length
+        // 0.
+        byte[] data = a.data;
+        if (data != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteBytes(data, b);
+        }
+        string text3 = a.versionNumber;
+        if (text3 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text3, b);
+        }
+        DateTime dataTime = a.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
+        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
+    }
+    
+    /// <summary>
+    /// Reads fields 1 to 5 into a, or into a new instance. user, saveFileUser and versionNumber
+    /// change only when their field is present. data is concatenated onto any existing bytes.
+    /// </summary>
+    private static global::ProtoSaveFile Read(global::ProtoSaveFile a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFile protoSaveFile = new global::ProtoSaveFile();
+                        ProtoReader.NoteObject(protoSaveFile, b);
+                        a = protoSaveFile;
+                    }
+                    global::ProtoSaveFile protoSaveFile2 = a;
+                    string text = b.ReadString();
+                    if (text != null)
+                    {
+                        protoSaveFile2.user = text;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFile protoSaveFile3 = new global::ProtoSaveFile();
+                        ProtoReader.NoteObject(protoSaveFile3, b);
+                        a = protoSaveFile3;
+                    }
+                    global::ProtoSaveFile protoSaveFile4 = a;
+                    string text2 = b.ReadString();
+                    if (text2 != null)
+                    {
+                        protoSaveFile4.saveFileUser = text2;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFile protoSaveFile5 = new global::ProtoSaveFile();
+                        ProtoReader.NoteObject(protoSaveFile5, b);
+                        a = protoSaveFile5;
+                    }
+                    global::ProtoSaveFile protoSaveFile6 = a;
+                    // AppendBytes adds the bytes just read after the existing data instead of
+                    // replacing it. An instance that already holds 10 bytes and reads a 20-byte
+                    // field ends up with 30. A field 3 repeated within one message is concatenated
+                    // the same way.
+                    byte[] array = global::ProtoBuf.ProtoReader.AppendBytes(a.data, b);
+                    if (array != null)
+                    {
+                        protoSaveFile6.data = array;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFile protoSaveFile7 = new global::ProtoSaveFile();
+                        ProtoReader.NoteObject(protoSaveFile7, b);
+                        a = protoSaveFile7;
+                    }
+                    global::ProtoSaveFile protoSaveFile8 = a;
+                    string text3 = b.ReadString();
+                    if (text3 != null)
+                    {
+                        protoSaveFile8.versionNumber = text3;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFile protoSaveFile9 = new global::ProtoSaveFile();
+                        ProtoReader.NoteObject(protoSaveFile9, b);
+                        a = protoSaveFile9;
+                    }
+                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    break;
+                }
+                default:
+                    if (a == null)
+                    {
+                        global::ProtoSaveFile protoSaveFile10 = new global::ProtoSaveFile();
+                        ProtoReader.NoteObject(protoSaveFile10, b);
+                        a = protoSaveFile10;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        if (a == null)
+        {
+            global::ProtoSaveFile protoSaveFile11 = new global::ProtoSaveFile();
+            ProtoReader.NoteObject(protoSaveFile11, b);
+            a = protoSaveFile11;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// Field 6 is written after the timestamp so field numbers stay ascending. userId and
+    /// additionalId are omitted when they are 0, so a stored 0 reads back the same as an absent
+    /// value.
+    /// </summary>
+    private static void Write(global::ProtoSaveFileWithUserId a, global::ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::ProtoSaveFileWithUserId))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFileWithUserId), a.GetType());
+        }
+        long num = a.userId;
+        if (num != 0L)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            // The id is written as a plain int64 varint. A negative id takes ten bytes.
+            global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+        }
+        string text = a.userName;
+        if (text != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+        }
+        byte[] data = a.data;
+        if (data != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteBytes(data, b);
+        }
+        string text2 = a.versionNumber;
+        if (text2 != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text2, b);
+        }
+        DateTime dataTime = a.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
+        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
+        long num2 = a.additionalId;
+        if (num2 != 0L)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+        }
+    }
+    
+    /// <summary>
+    /// Mirrors Write(ProtoSaveFileWithUserId). userId and additionalId are read as int64 to match
+    /// WriteInt64, strings are set only when non-null, and data is appended.
+    /// </summary>
+    private static global::ProtoSaveFileWithUserId Read(global::ProtoSaveFileWithUserId a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFileWithUserId protoSaveFileWithUserId = new global::ProtoSaveFileWithUserId();
+                        ProtoReader.NoteObject(protoSaveFileWithUserId, b);
+                        a = protoSaveFileWithUserId;
+                    }
+                    // This must stay ReadInt64 to match the WriteInt64 used for field 1. A 32-bit
+                    // read would fail on ids outside the int range.
+                    a.userId = b.ReadInt64();
+                    break;
+                }
+                case 2:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFileWithUserId protoSaveFileWithUserId2 = new global::ProtoSaveFileWithUserId();
+                        ProtoReader.NoteObject(protoSaveFileWithUserId2, b);
+                        a = protoSaveFileWithUserId2;
+                    }
+                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId3 = a;
+                    string text = b.ReadString();
+                    if (text != null)
+                    {
+                        protoSaveFileWithUserId3.userName = text;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFileWithUserId protoSaveFileWithUserId4 = new global::ProtoSaveFileWithUserId();
+                        ProtoReader.NoteObject(protoSaveFileWithUserId4, b);
+                        a = protoSaveFileWithUserId4;
+                    }
+                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId5 = a;
+                    // The data is appended, not replaced. If the caller passes an instance with
+                    // existing bytes, the payload read here follows them, for example 10 existing
+                    // plus 20 read gives 30.
+                    byte[] array = global::ProtoBuf.ProtoReader.AppendBytes(a.data, b);
+                    if (array != null)
+                    {
+                        protoSaveFileWithUserId5.data = array;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFileWithUserId protoSaveFileWithUserId6 = new global::ProtoSaveFileWithUserId();
+                        ProtoReader.NoteObject(protoSaveFileWithUserId6, b);
+                        a = protoSaveFileWithUserId6;
+                    }
+                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId7 = a;
+                    string text2 = b.ReadString();
+                    if (text2 != null)
+                    {
+                        protoSaveFileWithUserId7.versionNumber = text2;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFileWithUserId protoSaveFileWithUserId8 = new global::ProtoSaveFileWithUserId();
+                        ProtoReader.NoteObject(protoSaveFileWithUserId8, b);
+                        a = protoSaveFileWithUserId8;
+                    }
+                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    break;
+                }
+                case 6:
+                {
+                    if (a == null)
+                    {
+                        global::ProtoSaveFileWithUserId protoSaveFileWithUserId9 = new global::ProtoSaveFileWithUserId();
+                        ProtoReader.NoteObject(protoSaveFileWithUserId9, b);
+                        a = protoSaveFileWithUserId9;
+                    }
+                    a.additionalId = b.ReadInt64();
+                    break;
+                }
+                default:
+                    if (a == null)
+                    {
+                        global::ProtoSaveFileWithUserId protoSaveFileWithUserId10 = new global::ProtoSaveFileWithUserId();
+                        ProtoReader.NoteObject(protoSaveFileWithUserId10, b);
+                        a = protoSaveFileWithUserId10;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        if (a == null)
+        {
+            global::ProtoSaveFileWithUserId protoSaveFileWithUserId11 = new global::ProtoSaveFileWithUserId();
+            ProtoReader.NoteObject(protoSaveFileWithUserId11, b);
+            a = protoSaveFileWithUserId11;
+        }
+        return a;
+    }
+
+    /// <summary>
+    /// There is a single optional string. A null publicDns writes an empty message, which Read
+    /// turns into an instance with publicDns unchanged.
+    /// </summary>
+    private static void Write(global::PublicDnsMessage a, global::ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::PublicDnsMessage))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::PublicDnsMessage), a.GetType());
+        }
+        string text = a.publicDns;
+        if (text != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+        }
+    }
+    
+    /// <summary>
+    /// Only field 1 is recognised. Any other field is skipped, and an empty body returns a new
+    /// default instance.
+    /// </summary>
+    private static global::PublicDnsMessage Read(global::PublicDnsMessage a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if (a == null)
+                    {
+                        global::PublicDnsMessage publicDnsMessage = new global::PublicDnsMessage();
+                        ProtoReader.NoteObject(publicDnsMessage, b);
+                        a = publicDnsMessage;
+                    }
+                    global::PublicDnsMessage publicDnsMessage2 = a;
+                    string text = b.ReadString();
+                    if (text != null)
+                    {
+                        publicDnsMessage2.publicDns = text;
+                    }
+                    break;
+
+                }
+                default:
+                    if (a == null)
+                    {
+                        global::PublicDnsMessage publicDnsMessage3 = new global::PublicDnsMessage();
+                        ProtoReader.NoteObject(publicDnsMessage3, b);
+                        a = publicDnsMessage3;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        if (a == null)
+        {
+            global::PublicDnsMessage publicDnsMessage4 = new global::PublicDnsMessage();
+            ProtoReader.NoteObject(publicDnsMessage4, b);
+            a = publicDnsMessage4;
+        }
+        return a;
+    }
+    
+    /// <summary>
+    /// pnId and newUserId are independent, and either may be absent. newUserId is left out when 0,
+    /// so 0 cannot be told apart from "not sent".
+    /// </summary>
+    private static void Write(global::PushNotificationIDMessage a, global::ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::PushNotificationIDMessage))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::PushNotificationIDMessage), a.GetType());
+        }
+        string text = a.pnId;
+        if (text != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+        }
+        // Written as int64 to match ReadInt64 on field 2.
+        long num = a.newUserId;
+        if (num != 0L)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+        }
+    }
+
+    /// <summary>
+    /// Field 1 sets pnId when non-null and field 2 sets newUserId as int64. Unknown fields are
+    /// skipped.
+    /// </summary>
+    private static global::PushNotificationIDMessage Read(global::PushNotificationIDMessage a, global::ProtoBuf.ProtoReader b)
+    {
+        int num;
+        while ((num = b.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                {
+                    if (a == null)
+                    {
+                        global::PushNotificationIDMessage pushNotificationIDMessage = new global::PushNotificationIDMessage();
+                        ProtoReader.NoteObject(pushNotificationIDMessage, b);
+                        a = pushNotificationIDMessage;
+                    }
+                    global::PushNotificationIDMessage pushNotificationIDMessage2 = a;
+                    string text = b.ReadString();
+                    if (text != null)
+                    {
+                        pushNotificationIDMessage2.pnId = text;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    if (a == null)
+                    {
+                        global::PushNotificationIDMessage pushNotificationIDMessage3 = new global::PushNotificationIDMessage();
+                        ProtoReader.NoteObject(pushNotificationIDMessage3, b);
+                        a = pushNotificationIDMessage3;
+                    }
+                    a.newUserId = b.ReadInt64();
+                    break;
+                }
+                default:
+                    if (a == null)
+                    {
+                        global::PushNotificationIDMessage pushNotificationIDMessage4 = new global::PushNotificationIDMessage();
+                        ProtoReader.NoteObject(pushNotificationIDMessage4, b);
+                        a = pushNotificationIDMessage4;
+                    }
+                    b.SkipField();
+                    break;
+            }
+        }
+        if (a == null)
+        {
+            global::PushNotificationIDMessage pushNotificationIDMessage5 = new global::PushNotificationIDMessage();
+            ProtoReader.NoteObject(pushNotificationIDMessage5, b);
+            a = pushNotificationIDMessage5;
+        }
+        return a;
+    }
+    
+    /// <summary>
+    /// Only userName is written, as field 1. A null name produces an empty message body.
+    /// </summary>
+    private static void Write(global::Reconnect a, global::ProtoBuf.ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Reconnect))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Reconnect), a.GetType());
+        }
+        string text = a.userName;
+        if (text != null)
+        {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+        }
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+namespace container
+{
+    [Serializable, ProtoContract(Name = @"ChatMessage")]
+    public partial class ChatMessage : global::ProtoBuf.IExtensible
+    {
+        /// <summary>
+        /// Strings go out as length-delimited UTF-8. Null is not written, and a missing tag 1 reads
+        /// back as null rather than empty.
+        /// </summary>
+        private string _name = default(string);
+        [ProtoMember(1, IsRequired = false, Name = @"name", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(string))]
+        public string name
+        {
+            get { return _name; }
+            set { _name = value; }
+        }
+        /// <summary>
+        /// Varint: an id under 128 takes one byte, while a negative id takes 10.
+        /// </summary>
+        private long _id = default(long);
+        [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(long))]
+        public long id
+        {
+            get { return _id; }
+            set { _id = value; }
+        }
+        private string _allianceName = default(string);
+        [ProtoMember(3, IsRequired = false, Name = @"allianceName", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(string))]
+        public string allianceName
+        {
+            get { return _allianceName; }
+            set { _allianceName = value; }
+        }
+        private long _allianceId = default(long);
+        [ProtoMember(4, IsRequired = false, Name = @"allianceId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(long))]
+        public long allianceId
+        {
+            get { return _allianceId; }
+            set { _allianceId = value; }
+        }
+        /// <summary>
+        /// Like name, a null message is omitted and reads back as null.
+        /// </summary>
+        private string _message = default(string);
+        [ProtoMember(5, IsRequired = false, Name = @"message", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(string))]
+        public string message
+        {
+            get { return _message; }
+            set { _message = value; }
+        }
+        /// <summary>
+        /// 0 is the default and is not sent, so receivers treat a missing field as type 0.
+        /// </summary>
+        private int _specialMessageType = default(int);
+        [ProtoMember(6, IsRequired = false, Name = @"specialMessageType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [DefaultValue(default(int))]
+        public int specialMessageType
+        {
+            get { return _specialMessageType; }
+            set { _specialMessageType = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+}
