@@ -690,4 +690,358 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			}
 		}
 	}
+
+		private static FriendsData Read(FriendsData a, ProtoReader b)
+		{
+			int num;
+			while ((num = b.ReadFieldHeader()) > 0)
+			{
+				// Every field, known or skipped, is read into the same instance, so it is created and
+				// noted before the field number is looked at.
+				bool flag = a == null;
+				if (flag)
+				{
+					FriendsData friendsData = new FriendsData();
+					ProtoReader.NoteObject(friendsData, b);
+					a = friendsData;
+				}
+				switch (num)
+				{
+				case 1:
+					a.gameCenterIds = AppendRepeated(a.gameCenterIds, b, r => r.ReadString(), false);
+					break;
+				case 2:
+					a.facebookIds = AppendRepeated(a.facebookIds, b, r => r.ReadString(), false);
+					break;
+				case 3:
+					a.gcNames = AppendRepeated(a.gcNames, b, r => r.ReadString(), false);
+					break;
+				case 4:
+					a.gcUserIds = AppendRepeated(a.gcUserIds, b, r => r.ReadInt64(), true);
+					break;
+				case 5:
+					a.gcAllianceNames = AppendRepeated(a.gcAllianceNames, b, r => r.ReadString(), false);
+					break;
+				case 6:
+					a.gcAllianceIds = AppendRepeated(a.gcAllianceIds, b, r => r.ReadInt64(), true);
+					break;
+				case 7:
+					a.gcAllianceStatuses = AppendRepeated(a.gcAllianceStatuses, b, r => r.ReadInt32(), true);
+					break;
+				case 8:
+					a.gcBattleRanks = AppendRepeated(a.gcBattleRanks, b, r => r.ReadInt32(), true);
+					break;
+				case 9:
+					a.gcLevels = AppendRepeated(a.gcLevels, b, r => r.ReadInt32(), true);
+					break;
+				case 10:
+					a.gcAllianceFrames = AppendRepeated(a.gcAllianceFrames, b, r => r.ReadInt32(), true);
+					break;
+				case 11:
+					a.gcAllianceBanners = AppendRepeated(a.gcAllianceBanners, b, r => r.ReadInt32(), true);
+					break;
+				case 12:
+					a.facebookNames = AppendRepeated(a.facebookNames, b, r => r.ReadString(), false);
+					break;
+				case 13:
+					a.facebookUserIds = AppendRepeated(a.facebookUserIds, b, r => r.ReadInt64(), true);
+					break;
+				case 14:
+					a.facebookAllianceNames = AppendRepeated(a.facebookAllianceNames, b, r => r.ReadString(), false);
+					break;
+				case 15:
+					a.facebookAllianceIds = AppendRepeated(a.facebookAllianceIds, b, r => r.ReadInt64(), true);
+					break;
+				case 16:
+					a.facebookAllianceStatuses = AppendRepeated(a.facebookAllianceStatuses, b, r => r.ReadInt32(), true);
+					break;
+				case 17:
+					a.facebookBattleRanks = AppendRepeated(a.facebookBattleRanks, b, r => r.ReadInt32(), true);
+					break;
+				case 18:
+					a.facebookLevels = AppendRepeated(a.facebookLevels, b, r => r.ReadInt32(), true);
+					break;
+				case 19:
+					a.facebookAllianceFrames = AppendRepeated(a.facebookAllianceFrames, b, r => r.ReadInt32(), true);
+					break;
+				case 20:
+					a.facebookAllianceBanners = AppendRepeated(a.facebookAllianceBanners, b, r => r.ReadInt32(), true);
+					break;
+				default:
+					b.SkipField();
+					break;
+				}
+			}
+			bool flag2 = a == null;
+			if (flag2)
+			{
+				FriendsData friendsData = new FriendsData();
+				ProtoReader.NoteObject(friendsData, b);
+				a = friendsData;
+			}
+			return a;
+		}
+
+		private static void Write(GameCenterIDMessage a, ProtoWriter b)
+		{
+			bool flag = ((object)a).GetType() != typeof(GameCenterIDMessage);
+			if (flag)
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterIDMessage), ((object)a).GetType());
+			}
+		}
+
+		private static GameCenterIDMessage Read(GameCenterIDMessage a, ProtoReader b)
+		{
+			while (b.ReadFieldHeader() > 0)
+			{
+				bool flag = a == null;
+				if (flag)
+				{
+					GameCenterIDMessage gameCenterIDMessage = new GameCenterIDMessage();
+					ProtoReader.NoteObject(gameCenterIDMessage, b);
+					a = gameCenterIDMessage;
+				}
+				b.SkipField();
+			}
+			bool flag2 = a == null;
+			if (flag2)
+			{
+				GameCenterIDMessage gameCenterIDMessage = new GameCenterIDMessage();
+				ProtoReader.NoteObject(gameCenterIDMessage, b);
+				a = gameCenterIDMessage;
+			}
+			return a;
+		}
+
+		private static void Write(GeneratedDestroyablesMessage a, ProtoWriter b)
+		{
+			bool flag = ((object)a).GetType() != typeof(GeneratedDestroyablesMessage);
+			if (flag)
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(GeneratedDestroyablesMessage), ((object)a).GetType());
+			}
+		}
+
+		private static GeneratedDestroyablesMessage Read(GeneratedDestroyablesMessage a, ProtoReader b)
+		{
+			while (b.ReadFieldHeader() > 0)
+			{
+				bool flag = a == null;
+				if (flag)
+				{
+					GeneratedDestroyablesMessage generatedDestroyablesMessage = new GeneratedDestroyablesMessage();
+					ProtoReader.NoteObject(generatedDestroyablesMessage, b);
+					a = generatedDestroyablesMessage;
+				}
+				b.SkipField();
+			}
+			bool flag2 = a == null;
+			if (flag2)
+			{
+				GeneratedDestroyablesMessage generatedDestroyablesMessage = new GeneratedDestroyablesMessage();
+				ProtoReader.NoteObject(generatedDestroyablesMessage, b);
+				a = generatedDestroyablesMessage;
+			}
+			return a;
+		}
+
+		private static void Write(GetAllianceChatMessages a, ProtoWriter b)
+		{
+			bool flag = ((object)a).GetType() != typeof(GetAllianceChatMessages);
+			if (flag)
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceChatMessages), ((object)a).GetType());
+			}
+		}
+
+		private static GetAllianceChatMessages Read(GetAllianceChatMessages a, ProtoReader b)
+		{
+			while (b.ReadFieldHeader() > 0)
+			{
+				bool flag = a == null;
+				if (flag)
+				{
+					GetAllianceChatMessages getAllianceChatMessages = new GetAllianceChatMessages();
+					ProtoReader.NoteObject(getAllianceChatMessages, b);
+					a = getAllianceChatMessages;
+				}
+				b.SkipField();
+			}
+			bool flag2 = a == null;
+			if (flag2)
+			{
+				GetAllianceChatMessages getAllianceChatMessages = new GetAllianceChatMessages();
+				ProtoReader.NoteObject(getAllianceChatMessages, b);
+				a = getAllianceChatMessages;
+			}
+			return a;
+		}
+
+		private static void Write(GetAllianceData a, ProtoWriter b)
+		{
+			bool flag = ((object)a).GetType() != typeof(GetAllianceData);
+			if (flag)
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceData), ((object)a).GetType());
+			}
+		}
+
+		private static GetAllianceData Read(GetAllianceData a, ProtoReader b)
+		{
+			while (b.ReadFieldHeader() > 0)
+			{
+				bool flag = a == null;
+				if (flag)
+				{
+					GetAllianceData getAllianceData = new GetAllianceData();
+					ProtoReader.NoteObject(getAllianceData, b);
+					a = getAllianceData;
+				}
+				b.SkipField();
+			}
+			bool flag2 = a == null;
+			if (flag2)
+			{
+				GetAllianceData getAllianceData = new GetAllianceData();
+				ProtoReader.NoteObject(getAllianceData, b);
+				a = getAllianceData;
+			}
+			return a;
+		}
+
+		private static void Write(GetWarInfo a, ProtoWriter b)
+		{
+			bool flag = ((object)a).GetType() != typeof(GetWarInfo);
+			if (flag)
+			{
+				TypeModel.ThrowUnexpectedSubtype(typeof(GetWarInfo), ((object)a).GetType());
+			}
+			int warId = a.warId;
+			bool flag2 = warId != 0;
+			if (flag2)
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+				ProtoWriter.WriteInt32(warId, b);
+			}
+			long[] allianceIds = a.allianceIds;
+			bool flag3 = allianceIds != null;
+			if (flag3)
+			{
+				foreach (long allianceId in allianceIds)
+				{
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+					ProtoWriter.WriteInt64(allianceId, b);
+				}
+			}
+			string[] allianceNames = a.allianceNames;
+			bool flag4 = allianceNames != null;
+			if (flag4)
+			{
+				foreach (string allianceName in allianceNames)
+				{
+					bool flag5 = allianceName != null;
+					if (flag5)
+					{
+						ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+						ProtoWriter.WriteString(allianceName, b);
+					}
+				}
+			}
+			int[] allianceScores = a.allianceScores;
+			bool flag6 = allianceScores != null;
+			if (flag6)
+			{
+				foreach (int allianceScore in allianceScores)
+				{
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+					ProtoWriter.WriteInt32(allianceScore, b);
+				}
+			}
+			int league = a.league;
+			bool flag7 = league != 0;
+			if (flag7)
+			{
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
+				ProtoWriter.WriteInt32(league, b);
+			}
+			string[] playerScores = a.playerScores;
+			bool flag8 = playerScores != null;
+			if (flag8)
+			{
+				foreach (string playerScore in playerScores)
+				{
+					bool flag9 = playerScore != null;
+					if (flag9)
+					{
+						ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+						ProtoWriter.WriteString(playerScore, b);
+					}
+				}
+			}
+			int[] allianceMemberCounts = a.allianceMemberCounts;
+			bool flag10 = allianceMemberCounts != null;
+			if (flag10)
+			{
+				foreach (int allianceMemberCount in allianceMemberCounts)
+				{
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
+					ProtoWriter.WriteInt32(allianceMemberCount, b);
+				}
+			}
+			DateTime currentWarEndTime = a.currentWarEndTime;
+			ProtoWriter.WriteFieldHeader(8, WireType.String, b);
+			BclHelpers.WriteDateTime(currentWarEndTime, b);
+			DateTime nextWarStartTime = a.nextWarStartTime;
+			ProtoWriter.WriteFieldHeader(9, WireType.String, b);
+			BclHelpers.WriteDateTime(nextWarStartTime, b);
+			string[] lastAttacks = a.lastAttacks;
+			bool flag11 = lastAttacks != null;
+			if (flag11)
+			{
+				foreach (string lastAttack in lastAttacks)
+				{
+					bool flag12 = lastAttack != null;
+					if (flag12)
+					{
+						ProtoWriter.WriteFieldHeader(10, WireType.String, b);
+						ProtoWriter.WriteString(lastAttack, b);
+					}
+				}
+			}
+			short[] allianceFlagFrames = a.allianceFlagFrames;
+			bool flag13 = allianceFlagFrames != null;
+			if (flag13)
+			{
+				foreach (short allianceFlagFrame in allianceFlagFrames)
+				{
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
+					ProtoWriter.WriteInt16(allianceFlagFrame, b);
+				}
+			}
+			short[] allianceFlagBanners = a.allianceFlagBanners;
+			bool flag14 = allianceFlagBanners != null;
+			if (flag14)
+			{
+				foreach (short allianceFlagBanner in allianceFlagBanners)
+				{
+					ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
+					ProtoWriter.WriteInt16(allianceFlagBanner, b);
+				}
+			}
+			string[] allianceAttackDefenseData = a.allianceAttackDefenseData;
+			bool flag15 = allianceAttackDefenseData != null;
+			if (flag15)
+			{
+				foreach (string allianceAttackDefenseDat in allianceAttackDefenseData)
+				{
+					bool flag16 = allianceAttackDefenseDat != null;
+					if (flag16)
+					{
+						ProtoWriter.WriteFieldHeader(13, WireType.String, b);
+						ProtoWriter.WriteString(allianceAttackDefenseDat, b);
+					}
+				}
+			}
+		}
 }

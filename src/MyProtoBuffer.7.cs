@@ -110,7 +110,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     // An int32 is written as a varint. Negative values are sign-extended to 64
                     // bits and take 10 bytes, while small positive values take 1 or 2 bytes.
                     ProtoWriter.WriteInt32(__tagLocal_2, writer);
@@ -132,7 +132,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_4, writer);
                     break;
                 }
@@ -145,7 +145,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_5, writer);
                     break;
                 }
@@ -158,7 +158,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_6, writer);
                     break;
                 }
@@ -171,7 +171,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_7, writer);
                     break;
                 }
@@ -186,7 +186,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_8.Length; __i < __count; ++__i)
             {
                 int __tagLocal_8_item = __tagLocal_8[__i];
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__tagLocal_8_item, writer);
             }
         }
@@ -311,7 +311,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                                 // block of varints. HasSubValue turns false at the end of the
                                 // block, and EndSubItem checks that the whole block was consumed.
                                 SubItemToken __local_22 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_21.Add(reader.ReadInt32());
                                 }
@@ -391,7 +391,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_2, writer);
                     break;
                 }
@@ -460,7 +460,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_2, writer);
                     break;
                 }
@@ -473,7 +473,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_3, writer);
                     break;
                 }
@@ -568,7 +568,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_3.Length; __i < __count; ++__i)
             {
                 long __tagLocal_3_item = __tagLocal_3[__i];
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(__tagLocal_3_item, writer);
             }
         }
@@ -578,7 +578,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_4.Length; __i < __count; ++__i)
             {
                 int __tagLocal_4_item = __tagLocal_4[__i];
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__tagLocal_4_item, writer);
             }
         }
@@ -588,7 +588,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_5.Length; __i < __count; ++__i)
             {
                 long __tagLocal_5_item = __tagLocal_5[__i];
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt64(__tagLocal_5_item, writer);
             }
         }
@@ -598,7 +598,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_6.Length; __i < __count; ++__i)
             {
                 int __tagLocal_6_item = __tagLocal_6[__i];
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(__tagLocal_6_item, writer);
             }
         }
@@ -622,7 +622,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_8.Length; __i < __count; ++__i)
             {
                 short __tagLocal_8_item = __tagLocal_8[__i];
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 // Shorts go out as ordinary varints with no dedicated 16-bit encoding. On read,
                 // ReadInt16 narrows them back.
                 ProtoWriter.WriteInt16(__tagLocal_8_item, writer);
@@ -634,7 +634,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_9.Length; __i < __count; ++__i)
             {
                 short __tagLocal_9_item = __tagLocal_9[__i];
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt16(__tagLocal_9_item, writer);
             }
         }
@@ -644,7 +644,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_10.Length; __i < __count; ++__i)
             {
                 short __tagLocal_10_item = __tagLocal_10[__i];
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt16(__tagLocal_10_item, writer);
             }
         }
@@ -654,7 +654,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             for (int __i = 0, __count = __tagLocal_11.Length; __i < __count; ++__i)
             {
                 bool __tagLocal_11_item = __tagLocal_11[__i];
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 // Every element is written, including false, each as a one-byte varint of 0 or 1.
                 // This differs from the single bool members of TrainUnit, where false is omitted.
                 ProtoWriter.WriteBoolean(__tagLocal_11_item, writer);
@@ -745,7 +745,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_26 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_25.Add(reader.ReadInt64());
                                 }
@@ -794,7 +794,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_30 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_29.Add(reader.ReadInt32());
                                 }
@@ -843,7 +843,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_34 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_33.Add(reader.ReadInt64());
                                 }
@@ -892,7 +892,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_38 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_37.Add(reader.ReadInt32());
                                 }
@@ -982,7 +982,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_46 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_45.Add(reader.ReadInt16());
                                 }
@@ -1031,7 +1031,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_50 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_49.Add(reader.ReadInt16());
                                 }
@@ -1080,7 +1080,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_54 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_53.Add(reader.ReadInt16());
                                 }
@@ -1131,7 +1131,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             else
                             {
                                 SubItemToken __local_58 = ProtoReader.StartSubItem(reader);
-                                while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                                while (ProtoReader.HasSubValue(WireType.Variant, reader))
                                 {
                                     __local_57.Add(reader.ReadBoolean());
                                 }
@@ -1192,7 +1192,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(__tagLocal_2, writer);
                     break;
                 }
@@ -1207,7 +1207,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteByte(__tagLocal_3, writer);
                     break;
                 }
@@ -1221,7 +1221,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
             default:
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteByte(__tagLocal_4, writer);
                     break;
                 }
@@ -1232,13 +1232,13 @@ public sealed partial class MyProtoBuffer : TypeModel
         // target keeps true.
         if (__tagLocal_5)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(__tagLocal_5, writer);
         }
         bool __tagLocal_6 = obj.isElite;
         if (__tagLocal_6)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(__tagLocal_6, writer);
         }
         System.DateTime __tagLocal_7 = obj.timestamp;

@@ -1,4 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
+using container;
 public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 {
     /// <summary>
@@ -472,7 +473,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
     /// Returns -1 for any type that has no entry in knownTypes; callers use that value to mean the
     /// type is not handled by this model.
     /// </summary>
-    protected int GetKeyImpl(System.Type type)
+    protected override int GetKeyImpl(System.Type type)
     {
         int key;
         return knownTypes.TryGetValue(type, out key) ? key : -1;
@@ -483,7 +484,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
     /// Deserialize, so a type must keep the same number in both, and renumbering would change which
     /// writer handles which message.
     /// </summary>
-    protected internal void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+    protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
     {
         switch (key)
         {
@@ -734,7 +735,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
     /// null, in which case the reader creates a new instance, or an existing object, in which case
     /// fields are merged into it.
     /// </summary>
-    protected internal object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+    protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
     {
         switch (key)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using container;
 public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
@@ -887,5 +888,1230 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoReader.NoteObject(value, reader);
 		}
 		return value;
+	}
+
+	private static void Write(AllianceListMessage value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(AllianceListMessage))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceListMessage), value.GetType());
+		}
+	}
+
+	private static AllianceListMessage Read(AllianceListMessage value, ProtoBuf.ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if (value == null)
+			{
+				value = new AllianceListMessage();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			value = new AllianceListMessage();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(AllianceUsers value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(AllianceUsers))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUsers), value.GetType());
+		}
+	}
+
+	private static AllianceUsers Read(AllianceUsers value, ProtoBuf.ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if (value == null)
+			{
+				value = new AllianceUsers();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			value = new AllianceUsers();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(AllianceUsersNew value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(AllianceUsersNew))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUsersNew), value.GetType());
+		}
+	}
+
+	private static AllianceUsersNew Read(AllianceUsersNew value, ProtoBuf.ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if (value == null)
+			{
+				value = new AllianceUsersNew();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			value = new AllianceUsersNew();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(AllianceUsersUpdate7 value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(AllianceUsersUpdate7))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUsersUpdate7), value.GetType());
+		}
+	}
+
+	private static AllianceUsersUpdate7 Read(AllianceUsersUpdate7 value, ProtoBuf.ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if (value == null)
+			{
+				value = new AllianceUsersUpdate7();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			value = new AllianceUsersUpdate7();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(AllocateUnitAction value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(AllocateUnitAction))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllocateUnitAction), value.GetType());
+		}
+	}
+
+	private static AllocateUnitAction Read(AllocateUnitAction value, ProtoBuf.ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if (value == null)
+			{
+				value = new AllocateUnitAction();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			value = new AllocateUnitAction();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(AnnouncementsMessage value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(AnnouncementsMessage))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AnnouncementsMessage), value.GetType());
+		}
+		string[] mainTopics = value.mainTopics;
+		if (mainTopics != null)
+		{
+			for (int i = 0; i < mainTopics.Length; i++)
+			{
+				string mainTopic = mainTopics[i];
+				if (mainTopic != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(mainTopic, writer);
+				}
+			}
+		}
+		string[] mainContents = value.mainContents;
+		if (mainContents != null)
+		{
+			for (int i = 0; i < mainContents.Length; i++)
+			{
+				string mainContent = mainContents[i];
+				if (mainContent != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(mainContent, writer);
+				}
+			}
+		}
+		string[] secondaryContents = value.secondaryContents;
+		if (secondaryContents != null)
+		{
+			for (int i = 0; i < secondaryContents.Length; i++)
+			{
+				string secondaryContent = secondaryContents[i];
+				if (secondaryContent != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(secondaryContent, writer);
+				}
+			}
+		}
+		byte[] iconIds = value.iconIds;
+		if (iconIds != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteBytes(iconIds, writer);
+		}
+		int giftMedalsForLatest = value.giftMedalsForLatest;
+		if (giftMedalsForLatest != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(giftMedalsForLatest, writer);
+		}
+		DateTime timestamp = value.timestamp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+	}
+
+	private static AnnouncementsMessage Read(AnnouncementsMessage value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new AnnouncementsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.mainTopics = AppendRepeated(value.mainTopics, reader, r => r.ReadString(), false);
+				break;
+			case 2:
+				if (value == null)
+				{
+					value = new AnnouncementsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.mainContents = AppendRepeated(value.mainContents, reader, r => r.ReadString(), false);
+				break;
+			case 3:
+				if (value == null)
+				{
+					value = new AnnouncementsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.secondaryContents = AppendRepeated(value.secondaryContents, reader, r => r.ReadString(), false);
+				break;
+			case 4:
+			{
+				if (value == null)
+				{
+					value = new AnnouncementsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				byte[] iconIds = ProtoBuf.ProtoReader.AppendBytes(value.iconIds, reader);
+				if (iconIds != null)
+				{
+					value.iconIds = iconIds;
+				}
+				break;
+			}
+			case 5:
+				if (value == null)
+				{
+					value = new AnnouncementsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.giftMedalsForLatest = reader.ReadInt32();
+				break;
+			case 6:
+				if (value == null)
+				{
+					value = new AnnouncementsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.timestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new AnnouncementsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new AnnouncementsMessage();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(AttackBuildingAction value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(AttackBuildingAction))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AttackBuildingAction), value.GetType());
+		}
+		int attackerSlot = value.attackerSlot;
+		if (attackerSlot != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(attackerSlot, writer);
+		}
+		int buildingId = value.buildingId;
+		if (buildingId != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(buildingId, writer);
+		}
+		DateTime timestamp = value.timestamp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+	}
+
+	private static AttackBuildingAction Read(AttackBuildingAction value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new AttackBuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.attackerSlot = reader.ReadInt32();
+				break;
+			case 2:
+				if (value == null)
+				{
+					value = new AttackBuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.buildingId = reader.ReadInt32();
+				break;
+			case 3:
+				if (value == null)
+				{
+					value = new AttackBuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.timestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new AttackBuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new AttackBuildingAction();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(BaseLayoutRandomSeedsMessage value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(BaseLayoutRandomSeedsMessage))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BaseLayoutRandomSeedsMessage), value.GetType());
+		}
+		int[] randomSeeds = value.randomSeeds;
+		if (randomSeeds != null)
+		{
+			for (int i = 0; i < randomSeeds.Length; i++)
+			{
+				int randomSeed = randomSeeds[i];
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(randomSeed, writer);
+			}
+		}
+	}
+
+	private static BaseLayoutRandomSeedsMessage Read(BaseLayoutRandomSeedsMessage value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new BaseLayoutRandomSeedsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.randomSeeds = AppendRepeated(value.randomSeeds, reader, r => r.ReadInt32(), true);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new BaseLayoutRandomSeedsMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new BaseLayoutRandomSeedsMessage();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(BattleEndAction value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(BattleEndAction))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BattleEndAction), value.GetType());
+		}
+		DateTime timestamp = value.timestamp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+	}
+
+	private static BattleEndAction Read(BattleEndAction value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new BattleEndAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.timestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new BattleEndAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new BattleEndAction();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(BlueprintRandomSeed value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(BlueprintRandomSeed))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BlueprintRandomSeed), value.GetType());
+		}
+		int seed = value.seed;
+		if (seed != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
+		}
+	}
+
+	private static BlueprintRandomSeed Read(BlueprintRandomSeed value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new BlueprintRandomSeed();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.seed = reader.ReadInt32();
+				break;
+			default:
+				if (value == null)
+				{
+					value = new BlueprintRandomSeed();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new BlueprintRandomSeed();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(BuildingAction value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(BuildingAction))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BuildingAction), value.GetType());
+		}
+		int id = value.id;
+		if (id != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(id, writer);
+		}
+		int buildingAction = value.buildingAction;
+		if (buildingAction != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(buildingAction, writer);
+		}
+		DateTime timestamp = value.timestamp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+	}
+
+	private static BuildingAction Read(BuildingAction value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new BuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.id = reader.ReadInt32();
+				break;
+			case 2:
+				if (value == null)
+				{
+					value = new BuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.buildingAction = reader.ReadInt32();
+				break;
+			case 3:
+				if (value == null)
+				{
+					value = new BuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.timestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new BuildingAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new BuildingAction();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(BuildingDamageAction value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(BuildingDamageAction))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(BuildingDamageAction), value.GetType());
+		}
+		int buildingId = value.buildingId;
+		if (buildingId != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(buildingId, writer);
+		}
+		int attackerUnitId = value.attackerUnitId;
+		if (attackerUnitId != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(attackerUnitId, writer);
+		}
+		float damageBonus = value.damageBonus;
+		if (damageBonus != 0f)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, writer);
+			ProtoBuf.ProtoWriter.WriteSingle(damageBonus, writer);
+		}
+		int cardType = value.cardType;
+		if (cardType != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(cardType, writer);
+		}
+		float damageReduction = value.damageReduction;
+		if (damageReduction != 0f)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
+			ProtoBuf.ProtoWriter.WriteSingle(damageReduction, writer);
+		}
+		float clientBuildingHpAfterHit = value.clientBuildingHpAfterHit;
+		if (clientBuildingHpAfterHit != 0f)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
+			ProtoBuf.ProtoWriter.WriteSingle(clientBuildingHpAfterHit, writer);
+		}
+		DateTime timestamp = value.timestamp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+	}
+
+	private static BuildingDamageAction Read(BuildingDamageAction value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.buildingId = reader.ReadInt32();
+				break;
+			case 2:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.attackerUnitId = reader.ReadInt32();
+				break;
+			case 3:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.damageBonus = reader.ReadSingle();
+				break;
+			case 4:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.cardType = reader.ReadInt32();
+				break;
+			case 5:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.damageReduction = reader.ReadSingle();
+				break;
+			case 6:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.clientBuildingHpAfterHit = reader.ReadSingle();
+				break;
+			case 7:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.timestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new BuildingDamageAction();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new BuildingDamageAction();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(ChatMessage value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(ChatMessage))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ChatMessage), value.GetType());
+		}
+		string name = value.name;
+		if (name != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(name, writer);
+		}
+		long id = value.id;
+		if (id != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(id, writer);
+		}
+		string allianceName = value.allianceName;
+		if (allianceName != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(allianceName, writer);
+		}
+		long allianceId = value.allianceId;
+		if (allianceId != 0L)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt64(allianceId, writer);
+		}
+		string message = value.message;
+		if (message != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(message, writer);
+		}
+		int specialMessageType = value.specialMessageType;
+		if (specialMessageType != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(specialMessageType, writer);
+		}
+	}
+
+	private static ChatMessage Read(ChatMessage value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					value = new ChatMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				string name = reader.ReadString();
+				if (name != null)
+				{
+					value.name = name;
+				}
+				break;
+			}
+			case 2:
+				if (value == null)
+				{
+					value = new ChatMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.id = reader.ReadInt64();
+				break;
+			case 3:
+			{
+				if (value == null)
+				{
+					value = new ChatMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				string allianceName = reader.ReadString();
+				if (allianceName != null)
+				{
+					value.allianceName = allianceName;
+				}
+				break;
+			}
+			case 4:
+				if (value == null)
+				{
+					value = new ChatMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.allianceId = reader.ReadInt64();
+				break;
+			case 5:
+			{
+				if (value == null)
+				{
+					value = new ChatMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				string message = reader.ReadString();
+				if (message != null)
+				{
+					value.message = message;
+				}
+				break;
+			}
+			case 6:
+				if (value == null)
+				{
+					value = new ChatMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.specialMessageType = reader.ReadInt32();
+				break;
+			default:
+				if (value == null)
+				{
+					value = new ChatMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new ChatMessage();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(ClientIPMessage value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(ClientIPMessage))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ClientIPMessage), value.GetType());
+		}
+		string clientIP = value.clientIP;
+		if (clientIP != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(clientIP, writer);
+		}
+	}
+
+	private static ClientIPMessage Read(ClientIPMessage value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					value = new ClientIPMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				string clientIP = reader.ReadString();
+				if (clientIP != null)
+				{
+					value.clientIP = clientIP;
+				}
+				break;
+			}
+			default:
+				if (value == null)
+				{
+					value = new ClientIPMessage();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new ClientIPMessage();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(Command value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(Command))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Command), value.GetType());
+		}
+		string name = value.name;
+		if (name != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(name, writer);
+		}
+		int parameter = value.parameter;
+		if (parameter != 0)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteInt32(parameter, writer);
+		}
+		DateTime timestamp = value.timestamp;
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+	}
+
+	private static Command Read(Command value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+			{
+				if (value == null)
+				{
+					value = new Command();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				string name = reader.ReadString();
+				if (name != null)
+				{
+					value.name = name;
+				}
+				break;
+			}
+			case 2:
+				if (value == null)
+				{
+					value = new Command();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.parameter = reader.ReadInt32();
+				break;
+			case 3:
+				if (value == null)
+				{
+					value = new Command();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.timestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new Command();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new Command();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(Container value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(Container))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Container), value.GetType());
+		}
+		string[] name = value.name;
+		if (name != null)
+		{
+			for (int i = 0; i < name.Length; i++)
+			{
+				string nameItem = name[i];
+				if (nameItem != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteString(nameItem, writer);
+				}
+			}
+		}
+		byte[][] data = value.data;
+		if (data != null)
+		{
+			for (int i = 0; i < data.Length; i++)
+			{
+				byte[] dataItem = data[i];
+				if (dataItem != null)
+				{
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+					ProtoBuf.ProtoWriter.WriteBytes(dataItem, writer);
+				}
+			}
+		}
+		int[] orderNumber = value.orderNumber;
+		if (orderNumber != null)
+		{
+			for (int i = 0; i < orderNumber.Length; i++)
+			{
+				int orderNumberItem = orderNumber[i];
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(orderNumberItem, writer);
+			}
+		}
+	}
+
+	private static Container Read(Container value, ProtoBuf.ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			switch (field)
+			{
+			case 1:
+				if (value == null)
+				{
+					value = new Container();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.name = AppendRepeated(value.name, reader, r => r.ReadString(), false);
+				break;
+			case 2:
+				if (value == null)
+				{
+					value = new Container();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.data = AppendRepeated(value.data, reader, r => ProtoBuf.ProtoReader.AppendBytes(null, r), false);
+				break;
+			case 3:
+				if (value == null)
+				{
+					value = new Container();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				value.orderNumber = AppendRepeated(value.orderNumber, reader, r => r.ReadInt32(), true);
+				break;
+			default:
+				if (value == null)
+				{
+					value = new Container();
+					ProtoBuf.ProtoReader.NoteObject(value, reader);
+				}
+				reader.SkipField();
+				break;
+			}
+		}
+		if (value == null)
+		{
+			value = new Container();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(CreateAlliance value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(CreateAlliance))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CreateAlliance), value.GetType());
+		}
+	}
+
+	private static CreateAlliance Read(CreateAlliance value, ProtoBuf.ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if (value == null)
+			{
+				value = new CreateAlliance();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			value = new CreateAlliance();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(CSVDataUpdate value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(CSVDataUpdate))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSVDataUpdate), value.GetType());
+		}
+	}
+
+	private static CSVDataUpdate Read(CSVDataUpdate value, ProtoBuf.ProtoReader reader)
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if (value == null)
+			{
+				value = new CSVDataUpdate();
+				ProtoBuf.ProtoReader.NoteObject(value, reader);
+			}
+			reader.SkipField();
+		}
+		if (value == null)
+		{
+			value = new CSVDataUpdate();
+			ProtoBuf.ProtoReader.NoteObject(value, reader);
+		}
+		return value;
+	}
+
+	private static void Write(CSVDataUpdateV2 value, ProtoBuf.ProtoWriter writer)
+	{
+		if (value.GetType() != typeof(CSVDataUpdateV2))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSVDataUpdateV2), value.GetType());
+		}
+		string csvDataMD5 = value.csvDataMD5;
+		if (csvDataMD5 != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(csvDataMD5, writer);
+		}
+		string unitsData = value.unitsData;
+		if (unitsData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(unitsData, writer);
+		}
+		string buildingsData = value.buildingsData;
+		if (buildingsData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(buildingsData, writer);
+		}
+		string buildingsAmountData = value.buildingsAmountData;
+		if (buildingsAmountData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(buildingsAmountData, writer);
+		}
+		string generalData = value.generalData;
+		if (generalData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(generalData, writer);
+		}
+		string battleCardsData = value.battleCardsData;
+		if (battleCardsData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(battleCardsData, writer);
+		}
+		string campaignsData = value.campaignsData;
+		if (campaignsData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(campaignsData, writer);
+		}
+		string unitUpdatesData = value.unitUpdatesData;
+		if (unitUpdatesData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(unitUpdatesData, writer);
+		}
+		string unitPricesData = value.unitPricesData;
+		if (unitPricesData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(unitPricesData, writer);
+		}
+		string achievementsData = value.achievementsData;
+		if (achievementsData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(achievementsData, writer);
+		}
+		string destroyablesData = value.destroyablesData;
+		if (destroyablesData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(destroyablesData, writer);
+		}
+		string unitUpgradeHqData = value.unitUpgradeHqData;
+		if (unitUpgradeHqData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(unitUpgradeHqData, writer);
+		}
+		string battleCardsUpgradeHqData = value.battleCardsUpgradeHqData;
+		if (battleCardsUpgradeHqData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(battleCardsUpgradeHqData, writer);
+		}
+		string decorationsData = value.decorationsData;
+		if (decorationsData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(decorationsData, writer);
+		}
+		string leagueValuesData = value.leagueValuesData;
+		if (leagueValuesData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(leagueValuesData, writer);
+		}
+		string profanityData = value.profanityData;
+		if (profanityData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(profanityData, writer);
+		}
+		string reinforcementData = value.reinforcementData;
+		if (reinforcementData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(reinforcementData, writer);
+		}
+		string dailyMissionsData = value.dailyMissionsData;
+		if (dailyMissionsData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(18, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(dailyMissionsData, writer);
+		}
+		string blueprintsBonusData = value.blueprintsBonusData;
+		if (blueprintsBonusData != null)
+		{
+			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
+			ProtoBuf.ProtoWriter.WriteString(blueprintsBonusData, writer);
+		}
 	}
 }

@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+[Serializable, ProtoContract(Name = @"FinishUnitTrainingAction")]
+public partial class FinishUnitTrainingAction : global::ProtoBuf.IExtensible
+{
+    private int _buildingId = default(int);
+    [ProtoMember(1, IsRequired = false, Name = @"buildingId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int buildingId
+    {
+        get { return _buildingId; }
+        set { _buildingId = value; }
+    }
+    private global::System.DateTime _timestamp = default(global::System.DateTime);
+    [ProtoMember(2, IsRequired = false, Name = @"timestamp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.DateTime timestamp
+    {
+        get { return _timestamp; }
+        set { _timestamp = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+[Serializable, ProtoContract(Name = @"MoveAction")]
+public partial class MoveAction : global::ProtoBuf.IExtensible
+{
+    private string _moveType = default(string);
+    [ProtoMember(1, IsRequired = false, Name = @"moveType", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue(default(string))]
+    public string moveType
+    {
+        get { return _moveType; }
+        set { _moveType = value; }
+    }
+    private int _id = default(int);
+    [ProtoMember(2, IsRequired = false, Name = @"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+    public int id
+    {
+        get { return _id; }
+        set { _id = value; }
+    }
+    private byte _x = default(byte);
+    [ProtoMember(3, IsRequired = false, Name = @"x", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue(default(byte))]
+    public byte x
+    {
+        get { return _x; }
+        set { _x = value; }
+    }
+    private byte _y = default(byte);
+    [ProtoMember(4, IsRequired = false, Name = @"y", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue(default(byte))]
+    public byte y
+    {
+        get { return _y; }
+        set { _y = value; }
+    }
+    private global::System.DateTime _timestamp = default(global::System.DateTime);
+    [ProtoMember(5, IsRequired = false, Name = @"timestamp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.DateTime timestamp
+    {
+        get { return _timestamp; }
+        set { _timestamp = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}

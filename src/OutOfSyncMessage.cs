@@ -1,0 +1,26 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+[Serializable, ProtoContract(Name = @"OutOfSyncMessage")]
+public partial class OutOfSyncMessage : global::ProtoBuf.IExtensible
+{
+    private string _message = default(string);
+    [ProtoMember(1, IsRequired = false, Name = @"message", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [DefaultValue(default(string))]
+    public string message
+    {
+        get { return _message; }
+        set { _message = value; }
+    }
+    private global::System.DateTime _timestamp = default(global::System.DateTime);
+    [ProtoMember(2, IsRequired = false, Name = @"timestamp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.DateTime timestamp
+    {
+        get { return _timestamp; }
+        set { _timestamp = value; }
+    }
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
