@@ -898,6 +898,10 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		}
 	}
 
+	/// <summary>
+	/// The type has no member, so every field is skipped; the same holds for the other types
+	/// without members.
+	/// </summary>
 	private static AllianceListMessage Read(AllianceListMessage value, ProtoBuf.ProtoReader reader)
 	{
 		while (reader.ReadFieldHeader() > 0)
@@ -1911,6 +1915,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new Container();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
+				// Each occurrence is a whole element of its own, so its bytes are appended to nothing.
 				value.data = AppendRepeated(value.data, reader, r => ProtoBuf.ProtoReader.AppendBytes(null, r), false);
 				break;
 			case 3:
