@@ -246,15 +246,15 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					}
 					continue;
 				default:
-					// Unknown field numbers are skipped rather than rejected, so a sender with
-					// extra fields still decodes. SkipField must consume the whole value or the
-					// next header would be misread.
+					// Unknown field numbers go to the extension data rather than being rejected, so
+					// a sender with extra fields still decodes and a re-write keeps them. The whole
+					// value must be consumed or the next header would be misread.
 					if (obj == null) {
 						global::CSVDataUpdateV2 tmpinst = new global::CSVDataUpdateV2();
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					reader.SkipField();
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -318,6 +318,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 			ProtoWriter.WriteString(unitPricesMd5, writer);
 		}
+		ProtoWriter.AppendExtensionData(cSVFilesSync, writer);
 	}
 
 		/// <summary>
@@ -430,7 +431,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					reader.SkipField();
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -482,6 +483,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteByte(allCompletedRewardBlueprintType, writer);
 		}
+		ProtoWriter.AppendExtensionData(dailyMissionsMessage, writer);
 	}
 
 		/// <summary>
@@ -587,7 +589,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					reader.SkipField();
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -616,6 +618,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 		// default.
 		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 		BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoWriter.AppendExtensionData(baseAction, writer);
 	}
 
 		private static global::DeployUnitAction Read(global::DeployUnitAction obj, ProtoReader reader) {
@@ -644,7 +647,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					reader.SkipField();
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -677,6 +680,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 		DateTime timestamp = destroyableAction.timestamp;
 		ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 		BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoWriter.AppendExtensionData(destroyableAction, writer);
 	}
 
 		/// <summary>
@@ -717,7 +721,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					reader.SkipField();
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -781,6 +785,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
 			ProtoWriter.WriteString(donatorName, writer);
 		}
+		ProtoWriter.AppendExtensionData(donateTroopsAction, writer);
 	}
 
 		/// <summary>
@@ -865,7 +870,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					reader.SkipField();
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -896,11 +901,12 @@ public sealed partial class MyProtoBuffer : TypeModel {
 				ProtoWriter.WriteInt32(num, writer);
 			}
 		}
+		ProtoWriter.AppendExtensionData(donateTroopsIdsMessage, writer);
 	}
 
 		/// <summary>
-		/// Only field 1 is known. Everything else is skipped, and ids follow the same append rule
-		/// as taskCounters.
+		/// Only field 1 is known. Everything else goes to the extension data, and ids follow the same
+		/// append rule as taskCounters.
 		/// </summary>
 		private static global::DonateTroopsIdsMessage Read(global::DonateTroopsIdsMessage obj, ProtoReader reader) {
 			int fieldNumber;
@@ -952,7 +958,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					reader.SkipField();
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}

@@ -65,6 +65,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteFieldHeader(6, WireType.String, b);
 				ProtoWriter.WriteString(description, b);
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		/// <summary>
@@ -106,9 +107,9 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 											ProtoReader.NoteObject(editAlliance, b);
 											a = editAlliance;
 										}
-										// Unknown field numbers are skipped rather than rejected,
-										// so a sender with newer fields can still be read.
-										b.SkipField();
+										// Unknown field numbers go to the extension data rather than
+										// being rejected, so a sender with newer fields can still be read.
+										b.AppendExtensionData(a);
 									}
 									else
 									{
@@ -225,6 +226,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
 				ProtoWriter.WriteString(name, b);
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		/// <summary>
@@ -246,7 +248,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 						ProtoReader.NoteObject(enterNameAction, b);
 						a = enterNameAction;
 					}
-					b.SkipField();
+					b.AppendExtensionData(a);
 				}
 				else
 				{
@@ -299,11 +301,12 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
 				ProtoWriter.WriteInt64(newUserId, b);
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		/// <summary>
-		/// Field 1 maps to facebookId and field 2 maps to newUserId. Any other field number is
-		/// skipped.
+		/// Field 1 maps to facebookId and field 2 maps to newUserId. Any other field number goes
+		/// to the extension data.
 		/// </summary>
 		private static FacebookIDMessage Read(FacebookIDMessage a, ProtoReader b)
 		{
@@ -323,7 +326,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 							ProtoReader.NoteObject(facebookIDMessage, b);
 							a = facebookIDMessage;
 						}
-						b.SkipField();
+						b.AppendExtensionData(a);
 					}
 					else
 					{
@@ -386,6 +389,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			// wire type instead of Variant.
 			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
 			BclHelpers.WriteDateTime(timestamp, b);
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		/// <summary>
@@ -410,7 +414,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 							ProtoReader.NoteObject(finishUnitTrainingAction, b);
 							a = finishUnitTrainingAction;
 						}
-						b.SkipField();
+						b.AppendExtensionData(a);
 					}
 					else
 					{
@@ -689,6 +693,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				ProtoWriter.WriteInt32(num14, b);
 			}
 		}
+		ProtoWriter.AppendExtensionData(a, b);
 	}
 
 		private static FriendsData Read(FriendsData a, ProtoReader b)
@@ -696,7 +701,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			int num;
 			while ((num = b.ReadFieldHeader()) > 0)
 			{
-				// Every field, known or skipped, is read into the same instance, so it is created and
+				// Every field, known or unknown, is read into the same instance, so it is created and
 				// noted before the field number is looked at.
 				bool flag = a == null;
 				if (flag)
@@ -768,7 +773,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					a.facebookAllianceBanners = AppendRepeated(a.facebookAllianceBanners, b, r => r.ReadInt32(), true);
 					break;
 				default:
-					b.SkipField();
+					b.AppendExtensionData(a);
 					break;
 				}
 			}
@@ -789,6 +794,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterIDMessage), ((object)a).GetType());
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		private static GameCenterIDMessage Read(GameCenterIDMessage a, ProtoReader b)
@@ -802,7 +808,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(gameCenterIDMessage, b);
 					a = gameCenterIDMessage;
 				}
-				b.SkipField();
+				b.AppendExtensionData(a);
 			}
 			bool flag2 = a == null;
 			if (flag2)
@@ -821,6 +827,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(GeneratedDestroyablesMessage), ((object)a).GetType());
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		private static GeneratedDestroyablesMessage Read(GeneratedDestroyablesMessage a, ProtoReader b)
@@ -834,7 +841,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(generatedDestroyablesMessage, b);
 					a = generatedDestroyablesMessage;
 				}
-				b.SkipField();
+				b.AppendExtensionData(a);
 			}
 			bool flag2 = a == null;
 			if (flag2)
@@ -853,6 +860,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceChatMessages), ((object)a).GetType());
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		private static GetAllianceChatMessages Read(GetAllianceChatMessages a, ProtoReader b)
@@ -866,7 +874,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(getAllianceChatMessages, b);
 					a = getAllianceChatMessages;
 				}
-				b.SkipField();
+				b.AppendExtensionData(a);
 			}
 			bool flag2 = a == null;
 			if (flag2)
@@ -885,6 +893,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceData), ((object)a).GetType());
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 
 		private static GetAllianceData Read(GetAllianceData a, ProtoReader b)
@@ -898,7 +907,7 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					ProtoReader.NoteObject(getAllianceData, b);
 					a = getAllianceData;
 				}
-				b.SkipField();
+				b.AppendExtensionData(a);
 			}
 			bool flag2 = a == null;
 			if (flag2)
@@ -1043,5 +1052,6 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					}
 				}
 			}
+			ProtoWriter.AppendExtensionData(a, b);
 		}
 }

@@ -100,15 +100,15 @@ public sealed partial class MyProtoBuffer : TypeModel
                                                             {
                                                                 // The instance is created lazily on the first field
                                                                 // of any kind and passed to NoteObject so the reader
-                                                                // can track it. Unknown field numbers are skipped,
-                                                                // not rejected, so newer senders with extra fields
-                                                                // still parse.
+                                                                // can track it. Unknown field numbers go to the extension
+                                                                // data instead of being rejected, so newer senders with
+                                                                // extra fields still parse.
                                                                 if (instance == null)
                                                                 {
                                                                     instance = new GetWarInfo();
                                                                     ProtoReader.NoteObject(instance, source);
                                                                 }
-                                                                source.SkipField();
+                                                                source.AppendExtensionData(instance);
                                                             }
                                                             else
                                                             {
@@ -280,10 +280,11 @@ public sealed partial class MyProtoBuffer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteBytes(instance.giftBag, dest);
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
-    /// Field numbers must match Write above; any other number is skipped.
+    /// Field numbers must match Write above; any other number goes to the extension data.
     /// </summary>
     private static GiftBagMessage Read(GiftBagMessage instance, ProtoReader source)
     {
@@ -297,7 +298,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     instance = new GiftBagMessage();
                     ProtoReader.NoteObject(instance, source);
                 }
-                source.SkipField();
+                source.AppendExtensionData(instance);
             }
             else
             {
@@ -326,7 +327,7 @@ public sealed partial class MyProtoBuffer : TypeModel
 
     /// <summary>
     /// Field numbers are 1, 2 and 4 to 8. Number 3 is written by nothing here, and the reader below
-    /// has no branch for it, so an incoming field 3 is skipped.
+    /// has no branch for it, so an incoming field 3 goes to the extension data.
     /// </summary>
     private static void Write(InAppPurchaseMessageGooglePlay instance, ProtoWriter dest)
     {
@@ -373,6 +374,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.isSpecialOfferPurchase, dest);
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -387,7 +389,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             {
                 if (num != 2)
                 {
-                    // Field 3 has no branch and falls through to the skip below.
+                    // Field 3 has no branch and falls through to the extension data below.
                     if (num != 4)
                     {
                         if (num != 5)
@@ -403,7 +405,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                                             instance = new InAppPurchaseMessageGooglePlay();
                                             ProtoReader.NoteObject(instance, source);
                                         }
-                                        source.SkipField();
+                                        source.AppendExtensionData(instance);
                                     }
                                     else
                                     {
@@ -536,6 +538,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(instance.isSpecialOfferPurchase, dest);
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -568,7 +571,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                                                 instance = new InAppPurchasMessage();
                                                 ProtoReader.NoteObject(instance, source);
                                             }
-                                            source.SkipField();
+                                            source.AppendExtensionData(instance);
                                         }
                                         else
                                         {
@@ -673,6 +676,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         DateTime dateTime = instance.initEnemyTime;
         ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
         BclHelpers.WriteDateTime(dateTime, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -690,7 +694,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     instance = new InitEnemySync();
                     ProtoReader.NoteObject(instance, source);
                 }
-                source.SkipField();
+                source.AppendExtensionData(instance);
             }
             else
             {
@@ -730,6 +734,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         DateTime dateTime = instance.timestamp;
         ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
         BclHelpers.WriteDateTime(dateTime, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static JoinAllianceAction Read(JoinAllianceAction instance, ProtoReader source)
@@ -746,7 +751,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         instance = new JoinAllianceAction();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.SkipField();
+                    source.AppendExtensionData(instance);
                 }
                 else
                 {
@@ -791,6 +796,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt64(instance.id, dest);
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -809,7 +815,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     instance = new ListByID();
                     ProtoReader.NoteObject(instance, source);
                 }
-                source.SkipField();
+                source.AppendExtensionData(instance);
             }
             else
             {
@@ -867,5 +873,6 @@ public sealed partial class MyProtoBuffer : TypeModel
         DateTime dateTime = instance.timestamp;
         ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
         BclHelpers.WriteDateTime(dateTime, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

@@ -87,8 +87,8 @@ public sealed partial class MyProtoBuffer : TypeModel
                     a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
                     break;
                 }
-                // Unknown field numbers are skipped rather than rejected, so data carrying extra
-                // fields still reads.
+                // Unknown field numbers go to the extension data rather than being rejected, so
+                // data carrying extra fields still reads.
                 default:
                     if (a == null)
                     {
@@ -96,7 +96,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(moveAction7, b);
                         a = moveAction7;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -145,6 +145,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         DateTime dataTime = a.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -209,7 +210,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(newBuildingAction5, b);
                         a = newBuildingAction5;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -313,6 +314,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
             }
         }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
@@ -682,7 +684,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(newLayoutAction14, b);
                         a = newLayoutAction14;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -714,11 +716,12 @@ public sealed partial class MyProtoBuffer : TypeModel
         DateTime dataTime = a.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
-    /// Field 1 sets message and field 2 sets timestamp. Anything else is skipped, and an empty body
-    /// still yields a new instance.
+    /// Field 1 sets message and field 2 sets timestamp. Anything else goes to the extension data,
+    /// and an empty body still yields a new instance.
     /// </summary>
     private static global::OutOfSyncMessage Read(global::OutOfSyncMessage a, global::ProtoBuf.ProtoReader b)
     {
@@ -761,7 +764,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(outOfSyncMessage4, b);
                         a = outOfSyncMessage4;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -813,6 +816,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         DateTime dataTime = a.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
         global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -912,7 +916,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(protoSaveFile10, b);
                         a = protoSaveFile10;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -970,6 +974,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
         }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
@@ -1076,7 +1081,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(protoSaveFileWithUserId10, b);
                         a = protoSaveFileWithUserId10;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -1105,11 +1110,12 @@ public sealed partial class MyProtoBuffer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(text, b);
         }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     
     /// <summary>
-    /// Only field 1 is recognised. Any other field is skipped, and an empty body returns a new
-    /// default instance.
+    /// Only field 1 is recognised. Any other field goes to the extension data, and an empty body
+    /// returns a new default instance.
     /// </summary>
     private static global::PublicDnsMessage Read(global::PublicDnsMessage a, global::ProtoBuf.ProtoReader b)
     {
@@ -1142,7 +1148,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(publicDnsMessage3, b);
                         a = publicDnsMessage3;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -1178,11 +1184,12 @@ public sealed partial class MyProtoBuffer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
             global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
         }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 
     /// <summary>
-    /// Field 1 sets pnId when non-null and field 2 sets newUserId as int64. Unknown fields are
-    /// skipped.
+    /// Field 1 sets pnId when non-null and field 2 sets newUserId as int64. Unknown fields go
+    /// to the extension data.
     /// </summary>
     private static global::PushNotificationIDMessage Read(global::PushNotificationIDMessage a, global::ProtoBuf.ProtoReader b)
     {
@@ -1225,7 +1232,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                         ProtoReader.NoteObject(pushNotificationIDMessage4, b);
                         a = pushNotificationIDMessage4;
                     }
-                    b.SkipField();
+                    b.AppendExtensionData(a);
                     break;
             }
         }
@@ -1253,5 +1260,6 @@ public sealed partial class MyProtoBuffer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
             global::ProtoBuf.ProtoWriter.WriteString(text, b);
         }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
 }

@@ -29,11 +29,11 @@ public sealed partial class MyProtoBuffer : TypeModel
                         value.userName = tmp1;
                     break;
                 default:
-                    // Unknown field numbers are skipped so that messages carrying extra fields
-                    // still read. SkipField must consume the whole field, or the next header would
+                    // Unknown field numbers go to the extension data so that messages carrying extra
+                    // fields still read. The whole field must be consumed, or the next header would
                     // be read from the middle of its data.
                     if (value == null) { var tmp = new global::Reconnect(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -58,8 +58,9 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (((object)value).GetType() != typeof(global::ReconnectWithId)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReconnectWithId), ((object)value).GetType());
         long tmp1 = value.userId;
         // A userId of 0 is not written, so on the wire 0 and "missing" look the same. Field number
-        // 1 must match the case in Read, or the value is skipped as unknown.
+        // 1 must match the case in Read, or the value lands in the extension data as unknown.
         if (tmp1 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::ReconnectWithId Read(global::ReconnectWithId value, global::ProtoBuf.ProtoReader source)
     {
@@ -74,7 +75,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::ReconnectWithId(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -117,6 +118,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             // (1 + 4) = 15 bytes.
             for (int i = 0 ; i < tmp5.Length ; i ++) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, dest); global::ProtoBuf.ProtoWriter.WriteSingle(tmp5[i], dest); }
         }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a ReplayCommandMessage. Scalars overwrite the current value, while both arrays grow by
@@ -213,7 +215,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::ReplayCommandMessage(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -235,6 +237,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         // An empty string is still written as a header with zero length, and it reads back as ""
         // rather than null.
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::ReplayDebugMessage Read(global::ReplayDebugMessage value, global::ProtoBuf.ProtoReader source)
     {
@@ -251,7 +254,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::ReplayDebugMessage(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -280,6 +283,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (tmp4 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp4, dest); }
         string tmp5 = value.reportedMessage;
         if (tmp5 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp5, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a ReportPlayerMessage. Each field overwrites only its own member, and strings read as
@@ -320,7 +324,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::ReportPlayerMessage(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -345,6 +349,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (tmp2) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteBoolean(tmp2, dest); }
         bool tmp3 = value.banned;
         if (tmp3) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a RequestLockMessage. A missing attacking or banned field leaves the current value,
@@ -371,7 +376,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::RequestLockMessage(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -395,6 +400,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (tmp2 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
         int tmp3 = value.battleRank;
         if (tmp3 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a RequestRandomEnemyMessage. Fields absent from the stream keep their existing values.
@@ -420,7 +426,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::RequestRandomEnemyMessage(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -449,6 +455,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         System.DateTime tmp3 = value.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.BclHelpers.WriteDateTime(tmp3, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a RequestTopList. Fields 1 to 3 must keep the same numbers and wire types that Write
@@ -479,7 +486,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::RequestTopList(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -506,6 +513,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         System.DateTime tmp3 = value.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.BclHelpers.WriteDateTime(tmp3, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a ResearchUnitAction. researchType goes through ReadByte to match WriteByte on the
@@ -532,7 +540,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::ResearchUnitAction(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -552,6 +560,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (((object)value).GetType() != typeof(global::SaveAsAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SaveAsAction), ((object)value).GetType());
         string tmp1 = value.saveName;
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a SaveAsAction. An empty message yields a new instance with saveName left at its
@@ -572,7 +581,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::SaveAsAction(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -593,6 +602,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (((object)value).GetType() != typeof(global::SearchAllianceAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SearchAllianceAction), ((object)value).GetType());
         string tmp1 = value.searchString;
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a SearchAllianceAction. The search string is taken exactly as received.
@@ -612,7 +622,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::SearchAllianceAction(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -632,9 +642,10 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (((object)value).GetType() != typeof(global::SendString)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SendString), ((object)value).GetType());
         string tmp1 = value.name;
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
-    /// Reads a SendString. Any other field numbers are skipped.
+    /// Reads a SendString. Any other field numbers go to the extension data.
     /// </summary>
     private static global::SendString Read(global::SendString value, global::ProtoBuf.ProtoReader source)
     {
@@ -651,7 +662,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::SendString(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -673,6 +684,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         if (tmp1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
         int tmp2 = value.unitType;
         if (tmp2 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest); }
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
     /// Reads a SetReserveUnitAction. An omitted field keeps its current value, which is 0 on a
@@ -695,7 +707,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 default:
                     if (value == null) { var tmp = new global::SetReserveUnitAction(); global::ProtoBuf.ProtoReader.NoteObject(tmp, source); value = tmp; }
-                    source.SkipField();
+                    source.AppendExtensionData(value);
                     break;
             }
         }
@@ -722,5 +734,6 @@ public sealed partial class MyProtoBuffer : TypeModel
         System.DateTime tmp3 = value.offerStartTime;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.BclHelpers.WriteDateTime(tmp3, dest);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

@@ -61,16 +61,16 @@ public sealed partial class MyProtoBuffer : TypeModel
                     }
             }
 
-            // An unknown field number still forces the instance to exist and is then skipped. A
-            // message made only of unrecognised fields therefore yields a default instance, and
-            // fields added by a newer sender do not stop this reader.
+            // An unknown field number still forces the instance to exist and then goes to the
+            // extension data. A message made only of unrecognised fields therefore yields a default
+            // instance, and fields added by a newer sender do not stop this reader.
             if (obj == null)
             {
                 SpecialOfferMessage __target_14 = new SpecialOfferMessage();
                 ProtoReader.NoteObject(__target_14, reader);
                 obj = __target_14;
             }
-            reader.SkipField();
+            reader.AppendExtensionData(obj);
         }
 
         // With empty input no header is read, so this produces a fresh default instance. Every
@@ -195,6 +195,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         // it holds the default value.
         ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
         BclHelpers.WriteDateTime(__tagLocal_9, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -352,15 +353,15 @@ public sealed partial class MyProtoBuffer : TypeModel
                     }
             }
 
-            // Unknown fields are skipped here. A SyncConnection built by an older sender therefore
-            // still reads, and members it never wrote keep their defaults.
+            // Unknown fields go to the extension data here. A SyncConnection built by an older
+            // sender therefore still reads, and members it never wrote keep their defaults.
             if (obj == null)
             {
                 SyncConnection __target_26 = new SyncConnection();
                 ProtoReader.NoteObject(__target_26, reader);
                 obj = __target_26;
             }
-            reader.SkipField();
+            reader.AppendExtensionData(obj);
         }
 
         if (obj == null)
@@ -396,6 +397,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 }
         }
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -428,7 +430,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 ProtoReader.NoteObject(__target_3, reader);
                 obj = __target_3;
             }
-            reader.SkipField();
+            reader.AppendExtensionData(obj);
         }
 
         if (obj == null)
@@ -478,11 +480,12 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 }
         }
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
     /// Reads a TeslaTowerChargeLeft in place or into a new instance. Fields 1 and 2 overwrite, and
-    /// any other field is skipped.
+    /// any other field goes to the extension data.
     /// </summary>
     private static TeslaTowerChargeLeft Read(TeslaTowerChargeLeft obj, ProtoReader reader)
     {
@@ -521,7 +524,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 ProtoReader.NoteObject(__target_5, reader);
                 obj = __target_5;
             }
-            reader.SkipField();
+            reader.AppendExtensionData(obj);
         }
 
         if (obj == null)
@@ -660,6 +663,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 ProtoWriter.WriteBoolean(__tagLocal_11_item, writer);
             }
         }
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -1161,7 +1165,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 ProtoReader.NoteObject(__target_59, reader);
                 obj = __target_59;
             }
-            reader.SkipField();
+            reader.AppendExtensionData(obj);
         }
 
         if (obj == null)
@@ -1246,6 +1250,7 @@ public sealed partial class MyProtoBuffer : TypeModel
         // message.
         ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
         BclHelpers.WriteDateTime(__tagLocal_7, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -1335,7 +1340,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 ProtoReader.NoteObject(__target_9, reader);
                 obj = __target_9;
             }
-            reader.SkipField();
+            reader.AppendExtensionData(obj);
         }
 
         if (obj == null)

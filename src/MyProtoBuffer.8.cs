@@ -52,6 +52,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 ProtoWriter.WriteInt16(value3, dest);
             }
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -222,14 +223,14 @@ public sealed partial class MyProtoBuffer : TypeModel
                         continue;
                     }
             }
-            // Unknown field numbers are skipped rather than rejected, so newer senders can add
-            // fields.
+            // Unknown field numbers go to the extension data rather than being rejected, so
+            // newer senders can add fields.
             if (instance == null)
             {
                 instance = new UnitPositionsMessage();
                 ProtoReader.NoteObject(instance, source);
             }
-            source.SkipField();
+            source.AppendExtensionData(instance);
         }
         // An empty message still yields an instance, never null.
         if (instance == null)
@@ -322,6 +323,7 @@ public sealed partial class MyProtoBuffer : TypeModel
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
             ProtoWriter.WriteInt32(previousScheduledWarId, dest);
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -452,7 +454,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                 instance = new UserInfo();
                 ProtoReader.NoteObject(instance, source);
             }
-            source.SkipField();
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -476,11 +478,12 @@ public sealed partial class MyProtoBuffer : TypeModel
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             ProtoWriter.WriteString(users, dest);
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
     /// With only one known field, the switch reduces to field 1 versus everything else, and
-    /// everything else is skipped.
+    /// everything else goes to the extension data.
     /// </summary>
     private static UserList Read(UserList instance, ProtoReader source)
     {
@@ -494,7 +497,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                     instance = new UserList();
                     ProtoReader.NoteObject(instance, source);
                 }
-                source.SkipField();
+                source.AppendExtensionData(instance);
             }
             else
             {
@@ -664,5 +667,6 @@ public sealed partial class MyProtoBuffer : TypeModel
                 ProtoWriter.WriteInt32(value11, dest);
             }
         }
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

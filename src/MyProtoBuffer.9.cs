@@ -396,15 +396,15 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 level_1_11.player2Rank = newArr9;
                 continue;
             }
-            // Unknown field numbers are skipped rather than rejected, which keeps older readers
-            // working when newer writers add fields; the instance is still created so the caller
-            // never gets null.
+            // Unknown field numbers go to the extension data rather than being rejected, which
+            // keeps older readers working when newer writers add fields; the instance is still
+            // created so the caller never gets null.
             if (instance == null)
             {
                 instance = new WarBattleArray();
                 ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.SkipField();
+            source.AppendExtensionData(instance);
         }
         // An empty message, or one made only of unknown fields, still yields a new default
         // instance rather than null.
@@ -433,6 +433,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -459,7 +460,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 instance = new WarInfo();
                 ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.SkipField();
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {

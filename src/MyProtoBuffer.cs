@@ -134,6 +134,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timestamp = value.timestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	/// <summary>
@@ -182,15 +183,15 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				}
 				value.timestamp = ProtoBuf.BclHelpers.ReadDateTime(reader);
 				break;
-			// Unknown field numbers are skipped, not rejected. This lets newer senders add fields
-			// without breaking this reader.
+			// Unknown field numbers go to the extension data instead of being rejected. This lets
+			// newer senders add fields without breaking this reader, and a re-write keeps them.
 			default:
 				if (value == null)
 				{
 					value = new AllianceAction();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -257,6 +258,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(actionType, writer);
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AllianceBoardMessageItem Read(AllianceBoardMessageItem value, ProtoBuf.ProtoReader reader)
@@ -347,7 +349,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new AllianceBoardMessageItem();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -444,6 +446,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(mainTopic, writer);
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	/// <summary>
@@ -669,7 +672,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new AllianceBoardMessages();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -696,6 +699,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt64(timeStampTicks, writer);
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AllianceBoardMessageSeen Read(AllianceBoardMessageSeen value, ProtoBuf.ProtoReader reader)
@@ -703,7 +707,8 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
 		{
-			// Any field other than 1 is skipped, so extra fields from other senders are tolerated.
+			// Any field other than 1 goes to the extension data, so extra fields from other senders
+			// are tolerated.
 			if (field != 1)
 			{
 				if (value == null)
@@ -711,7 +716,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new AllianceBoardMessageSeen();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 			}
 			else
 			{
@@ -783,6 +788,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timeStamp = value.timeStamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timeStamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	/// <summary>
@@ -878,7 +884,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new AllianceChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -896,11 +902,12 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceListMessage), value.GetType());
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	/// <summary>
-	/// The type has no member, so every field is skipped; the same holds for the other types
-	/// without members.
+	/// The type has no member, so every field goes to the extension data; the same holds for the
+	/// other types without members.
 	/// </summary>
 	private static AllianceListMessage Read(AllianceListMessage value, ProtoBuf.ProtoReader reader)
 	{
@@ -911,7 +918,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				value = new AllianceListMessage();
 				ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
-			reader.SkipField();
+			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
@@ -927,6 +934,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUsers), value.GetType());
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AllianceUsers Read(AllianceUsers value, ProtoBuf.ProtoReader reader)
@@ -938,7 +946,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				value = new AllianceUsers();
 				ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
-			reader.SkipField();
+			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
@@ -954,6 +962,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUsersNew), value.GetType());
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AllianceUsersNew Read(AllianceUsersNew value, ProtoBuf.ProtoReader reader)
@@ -965,7 +974,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				value = new AllianceUsersNew();
 				ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
-			reader.SkipField();
+			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
@@ -981,6 +990,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllianceUsersUpdate7), value.GetType());
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AllianceUsersUpdate7 Read(AllianceUsersUpdate7 value, ProtoBuf.ProtoReader reader)
@@ -992,7 +1002,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				value = new AllianceUsersUpdate7();
 				ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
-			reader.SkipField();
+			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
@@ -1008,6 +1018,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(AllocateUnitAction), value.GetType());
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AllocateUnitAction Read(AllocateUnitAction value, ProtoBuf.ProtoReader reader)
@@ -1019,7 +1030,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				value = new AllocateUnitAction();
 				ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
-			reader.SkipField();
+			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
@@ -1089,6 +1100,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timestamp = value.timestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AnnouncementsMessage Read(AnnouncementsMessage value, ProtoBuf.ProtoReader reader)
@@ -1158,7 +1170,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new AnnouncementsMessage();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1191,6 +1203,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timestamp = value.timestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static AttackBuildingAction Read(AttackBuildingAction value, ProtoBuf.ProtoReader reader)
@@ -1230,7 +1243,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new AttackBuildingAction();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1258,6 +1271,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(randomSeed, writer);
 			}
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static BaseLayoutRandomSeedsMessage Read(BaseLayoutRandomSeedsMessage value, ProtoBuf.ProtoReader reader)
@@ -1281,7 +1295,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new BaseLayoutRandomSeedsMessage();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1302,6 +1316,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timestamp = value.timestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static BattleEndAction Read(BattleEndAction value, ProtoBuf.ProtoReader reader)
@@ -1325,7 +1340,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new BattleEndAction();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1349,6 +1364,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(seed, writer);
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static BlueprintRandomSeed Read(BlueprintRandomSeed value, ProtoBuf.ProtoReader reader)
@@ -1372,7 +1388,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new BlueprintRandomSeed();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1405,6 +1421,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timestamp = value.timestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static BuildingAction Read(BuildingAction value, ProtoBuf.ProtoReader reader)
@@ -1444,7 +1461,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new BuildingAction();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1501,6 +1518,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timestamp = value.timestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static BuildingDamageAction Read(BuildingDamageAction value, ProtoBuf.ProtoReader reader)
@@ -1572,7 +1590,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new BuildingDamageAction();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1626,6 +1644,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
 			ProtoBuf.ProtoWriter.WriteInt32(specialMessageType, writer);
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static ChatMessage Read(ChatMessage value, ProtoBuf.ProtoReader reader)
@@ -1707,7 +1726,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new ChatMessage();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1731,6 +1750,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(clientIP, writer);
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static ClientIPMessage Read(ClientIPMessage value, ProtoBuf.ProtoReader reader)
@@ -1760,7 +1780,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new ClientIPMessage();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1793,6 +1813,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		DateTime timestamp = value.timestamp;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
 		ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static Command Read(Command value, ProtoBuf.ProtoReader reader)
@@ -1838,7 +1859,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new Command();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1892,6 +1913,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				ProtoBuf.ProtoWriter.WriteInt32(orderNumberItem, writer);
 			}
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static Container Read(Container value, ProtoBuf.ProtoReader reader)
@@ -1932,7 +1954,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 					value = new Container();
 					ProtoBuf.ProtoReader.NoteObject(value, reader);
 				}
-				reader.SkipField();
+				reader.AppendExtensionData(value);
 				break;
 			}
 		}
@@ -1950,6 +1972,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CreateAlliance), value.GetType());
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static CreateAlliance Read(CreateAlliance value, ProtoBuf.ProtoReader reader)
@@ -1961,7 +1984,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				value = new CreateAlliance();
 				ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
-			reader.SkipField();
+			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
@@ -1977,6 +2000,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(CSVDataUpdate), value.GetType());
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 
 	private static CSVDataUpdate Read(CSVDataUpdate value, ProtoBuf.ProtoReader reader)
@@ -1988,7 +2012,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 				value = new CSVDataUpdate();
 				ProtoBuf.ProtoReader.NoteObject(value, reader);
 			}
-			reader.SkipField();
+			reader.AppendExtensionData(value);
 		}
 		if (value == null)
 		{
@@ -2118,5 +2142,6 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
 			ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.String, writer);
 			ProtoBuf.ProtoWriter.WriteString(blueprintsBonusData, writer);
 		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}
 }

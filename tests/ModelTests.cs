@@ -112,7 +112,7 @@ public class ModelTests
 
     [Theory]
     [MemberData(nameof(Messages.Types), MemberType = typeof(Messages))]
-    public void UnknownFieldsAreSkipped(Type type)
+    public void UnknownFieldsAreKeptAndWrittenBackAfterTheKnownOnes(Type type)
     {
         object message = Filled(type, 1);
         // field 100 varint, field 101 string, then the message, then field 102 fixed64 and 103 fixed32
@@ -122,6 +122,7 @@ public class ModelTests
         object back = Read(before.Concat(Bytes(message)).Concat(after).ToArray(), type);
 
         Assert.Empty(Differences(message, back));
+        Assert.Equal(Bytes(message).Concat(before).Concat(after), Bytes(back));
     }
 
     [Fact]
