@@ -974,7 +974,7 @@ public sealed partial class MyProtoBuffer : TypeModel
                             List<short> __local_45 = new System.Collections.Generic.List<short>();
                             int __localStartIndex_45, __localTagCopy_45;
                             // Statuses are read packed or unpacked. A value outside the short
-                            // range is narrowed by ReadInt16.
+                            // range makes ReadInt16 throw an OverflowException.
                             if (reader.WireType != WireType.String)
                             {
                                 __localStartIndex_45 = reader.FieldNumber;
