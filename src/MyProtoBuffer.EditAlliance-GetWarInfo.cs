@@ -9,74 +9,74 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 		/// left out, so a reader cannot tell a zero from an absent field. Fields go out in
 		/// ascending field number, 1 to 6.
 		/// </summary>
-		private static void Write(EditAlliance a, ProtoWriter b)
+		private static void Write(EditAlliance value, ProtoWriter writer)
 		{
 			// Only the exact type is accepted. A derived instance throws here, because its extra
 			// members would be silently dropped.
-			bool flag = ((object)a).GetType() != typeof(EditAlliance);
+			bool flag = value.GetType() != typeof(EditAlliance);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(EditAlliance), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(EditAlliance), value.GetType());
 			}
-			string allianceName = a.allianceName;
+			string allianceName = value.allianceName;
 			bool flag2 = allianceName != null;
 			if (flag2)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				ProtoWriter.WriteString(allianceName, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				ProtoWriter.WriteString(allianceName, writer);
 			}
-			byte lockType = a.lockType;
+			byte lockType = value.lockType;
 			// A lockType of 0 is never sent. After a read it stays at whatever the target object
 			// already held, which is 0 for a new instance.
 			bool flag3 = lockType != 0;
 			if (flag3)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-				ProtoWriter.WriteByte(lockType, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				ProtoWriter.WriteByte(lockType, writer);
 			}
 			// Field 3 is a signed varint, so a negative rank such as -1 is sign-extended and takes
 			// ten bytes on the wire.
-			int miniumBattleRank = a.miniumBattleRank;
+			int miniumBattleRank = value.miniumBattleRank;
 			bool flag4 = miniumBattleRank != 0;
 			if (flag4)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-				ProtoWriter.WriteInt32(miniumBattleRank, b);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(miniumBattleRank, writer);
 			}
 			// WriteInt16 is still a varint on the wire, so a frame of 300 takes two bytes.
-			short flagFrame = a.flagFrame;
+			short flagFrame = value.flagFrame;
 			bool flag5 = flagFrame != 0;
 			if (flag5)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-				ProtoWriter.WriteInt16(flagFrame, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+				ProtoWriter.WriteInt16(flagFrame, writer);
 			}
-			short flagBanner = a.flagBanner;
+			short flagBanner = value.flagBanner;
 			bool flag6 = flagBanner != 0;
 			if (flag6)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-				ProtoWriter.WriteInt16(flagBanner, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+				ProtoWriter.WriteInt16(flagBanner, writer);
 			}
-			string description = a.description;
+			string description = value.description;
 			bool flag7 = description != null;
 			if (flag7)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-				ProtoWriter.WriteString(description, b);
+				ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+				ProtoWriter.WriteString(description, writer);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
-		/// Merges into a when it is given, otherwise into a new instance. Fields absent from the
+		/// Merges into value when it is given, otherwise into a new instance. Fields absent from the
 		/// stream keep their existing values.
 		/// </summary>
-		private static EditAlliance Read(EditAlliance a, ProtoReader b)
+		private static EditAlliance Read(EditAlliance value, ProtoReader reader)
 		{
 			int num;
 			// ReadFieldHeader returns 0 at the end of this message, which ends the loop.
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				bool flag = num != 1;
 				if (flag)
@@ -100,28 +100,28 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 										// number and registered with NoteObject before its fields
 										// are filled, so reference tracking sees it at the same
 										// point as other messages.
-										bool flag7 = a == null;
+										bool flag7 = value == null;
 										if (flag7)
 										{
 											EditAlliance editAlliance = new EditAlliance();
-											ProtoReader.NoteObject(editAlliance, b);
-											a = editAlliance;
+											ProtoReader.NoteObject(editAlliance, reader);
+											value = editAlliance;
 										}
 										// Unknown field numbers go to the extension data rather than
 										// being rejected, so a sender with newer fields can still be read.
-										b.AppendExtensionData(a);
+										reader.AppendExtensionData(value);
 									}
 									else
 									{
-										bool flag8 = a == null;
+										bool flag8 = value == null;
 										if (flag8)
 										{
 											EditAlliance editAlliance = new EditAlliance();
-											ProtoReader.NoteObject(editAlliance, b);
-											a = editAlliance;
+											ProtoReader.NoteObject(editAlliance, reader);
+											value = editAlliance;
 										}
-										EditAlliance editAlliance2 = a;
-										string text = b.ReadString();
+										EditAlliance editAlliance2 = value;
+										string text = reader.ReadString();
 										// A null result leaves the previous description in place
 										// instead of clearing it.
 										bool flag9 = text != null;
@@ -133,63 +133,63 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 								}
 								else
 								{
-									bool flag10 = a == null;
+									bool flag10 = value == null;
 									if (flag10)
 									{
 										EditAlliance editAlliance = new EditAlliance();
-										ProtoReader.NoteObject(editAlliance, b);
-										a = editAlliance;
+										ProtoReader.NoteObject(editAlliance, reader);
+										value = editAlliance;
 									}
-									a.flagBanner = b.ReadInt16();
+									value.flagBanner = reader.ReadInt16();
 								}
 							}
 							else
 							{
-								bool flag11 = a == null;
+								bool flag11 = value == null;
 								if (flag11)
 								{
 									EditAlliance editAlliance = new EditAlliance();
-									ProtoReader.NoteObject(editAlliance, b);
-									a = editAlliance;
+									ProtoReader.NoteObject(editAlliance, reader);
+									value = editAlliance;
 								}
-								a.flagFrame = b.ReadInt16();
+								value.flagFrame = reader.ReadInt16();
 							}
 						}
 						else
 						{
-							bool flag12 = a == null;
+							bool flag12 = value == null;
 							if (flag12)
 							{
 								EditAlliance editAlliance = new EditAlliance();
-								ProtoReader.NoteObject(editAlliance, b);
-								a = editAlliance;
+								ProtoReader.NoteObject(editAlliance, reader);
+								value = editAlliance;
 							}
-							a.miniumBattleRank = b.ReadInt32();
+							value.miniumBattleRank = reader.ReadInt32();
 						}
 					}
 					else
 					{
-						bool flag13 = a == null;
+						bool flag13 = value == null;
 						if (flag13)
 						{
 							EditAlliance editAlliance = new EditAlliance();
-							ProtoReader.NoteObject(editAlliance, b);
-							a = editAlliance;
+							ProtoReader.NoteObject(editAlliance, reader);
+							value = editAlliance;
 						}
-						a.lockType = b.ReadByte();
+						value.lockType = reader.ReadByte();
 					}
 				}
 				else
 				{
-					bool flag14 = a == null;
+					bool flag14 = value == null;
 					if (flag14)
 					{
 						EditAlliance editAlliance = new EditAlliance();
-						ProtoReader.NoteObject(editAlliance, b);
-						a = editAlliance;
+						ProtoReader.NoteObject(editAlliance, reader);
+						value = editAlliance;
 					}
-					EditAlliance editAlliance3 = a;
-					string text2 = b.ReadString();
+					EditAlliance editAlliance3 = value;
+					string text2 = reader.ReadString();
 					bool flag15 = text2 != null;
 					if (flag15)
 					{
@@ -198,69 +198,69 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				}
 			}
 			// An empty message still yields a registered object, never null.
-			bool flag16 = a == null;
+			bool flag16 = value == null;
 			if (flag16)
 			{
 				EditAlliance editAlliance = new EditAlliance();
-				ProtoReader.NoteObject(editAlliance, b);
-				a = editAlliance;
+				ProtoReader.NoteObject(editAlliance, reader);
+				value = editAlliance;
 			}
-			return a;
+			return value;
 		}
 
 		/// <summary>
 		/// Same pattern as EditAlliance: an exact type check, and the name is sent only when it is
 		/// non-null.
 		/// </summary>
-		private static void Write(EnterNameAction a, ProtoWriter b)
+		private static void Write(EnterNameAction value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(EnterNameAction);
+			bool flag = value.GetType() != typeof(EnterNameAction);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(EnterNameAction), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(EnterNameAction), value.GetType());
 			}
-			string name = a.name;
+			string name = value.name;
 			bool flag2 = name != null;
 			if (flag2)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				ProtoWriter.WriteString(name, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				ProtoWriter.WriteString(name, writer);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
 		/// An empty or unknown-only stream returns a new EnterNameAction whose name is unchanged
 		/// from its default.
 		/// </summary>
-		private static EnterNameAction Read(EnterNameAction a, ProtoReader b)
+		private static EnterNameAction Read(EnterNameAction value, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				bool flag = num != 1;
 				if (flag)
 				{
-					bool flag2 = a == null;
+					bool flag2 = value == null;
 					if (flag2)
 					{
 						EnterNameAction enterNameAction = new EnterNameAction();
-						ProtoReader.NoteObject(enterNameAction, b);
-						a = enterNameAction;
+						ProtoReader.NoteObject(enterNameAction, reader);
+						value = enterNameAction;
 					}
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(value);
 				}
 				else
 				{
-					bool flag3 = a == null;
+					bool flag3 = value == null;
 					if (flag3)
 					{
 						EnterNameAction enterNameAction = new EnterNameAction();
-						ProtoReader.NoteObject(enterNameAction, b);
-						a = enterNameAction;
+						ProtoReader.NoteObject(enterNameAction, reader);
+						value = enterNameAction;
 					}
-					EnterNameAction enterNameAction2 = a;
-					string text = b.ReadString();
+					EnterNameAction enterNameAction2 = value;
+					string text = reader.ReadString();
 					bool flag4 = text != null;
 					if (flag4)
 					{
@@ -268,50 +268,50 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					}
 				}
 			}
-			bool flag5 = a == null;
+			bool flag5 = value == null;
 			if (flag5)
 			{
 				EnterNameAction enterNameAction = new EnterNameAction();
-				ProtoReader.NoteObject(enterNameAction, b);
-				a = enterNameAction;
+				ProtoReader.NoteObject(enterNameAction, reader);
+				value = enterNameAction;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(FacebookIDMessage a, ProtoWriter b)
+		private static void Write(FacebookIDMessage value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(FacebookIDMessage);
+			bool flag = value.GetType() != typeof(FacebookIDMessage);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(FacebookIDMessage), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(FacebookIDMessage), value.GetType());
 			}
-			string facebookId = a.facebookId;
+			string facebookId = value.facebookId;
 			bool flag2 = facebookId != null;
 			if (flag2)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-				ProtoWriter.WriteString(facebookId, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+				ProtoWriter.WriteString(facebookId, writer);
 			}
-			long newUserId = a.newUserId;
+			long newUserId = value.newUserId;
 			// A newUserId of 0 is never written, so 0 also reads back as 0 when the target is a
 			// new instance.
 			bool flag3 = newUserId != 0L;
 			if (flag3)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-				ProtoWriter.WriteInt64(newUserId, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(newUserId, writer);
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
 		/// Field 1 maps to facebookId and field 2 maps to newUserId. Any other field number goes
 		/// to the extension data.
 		/// </summary>
-		private static FacebookIDMessage Read(FacebookIDMessage a, ProtoReader b)
+		private static FacebookIDMessage Read(FacebookIDMessage value, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				bool flag = num != 1;
 				if (flag)
@@ -319,38 +319,38 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					bool flag2 = num != 2;
 					if (flag2)
 					{
-						bool flag3 = a == null;
+						bool flag3 = value == null;
 						if (flag3)
 						{
 							FacebookIDMessage facebookIDMessage = new FacebookIDMessage();
-							ProtoReader.NoteObject(facebookIDMessage, b);
-							a = facebookIDMessage;
+							ProtoReader.NoteObject(facebookIDMessage, reader);
+							value = facebookIDMessage;
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(value);
 					}
 					else
 					{
-						bool flag4 = a == null;
+						bool flag4 = value == null;
 						if (flag4)
 						{
 							FacebookIDMessage facebookIDMessage = new FacebookIDMessage();
-							ProtoReader.NoteObject(facebookIDMessage, b);
-							a = facebookIDMessage;
+							ProtoReader.NoteObject(facebookIDMessage, reader);
+							value = facebookIDMessage;
 						}
-						a.newUserId = b.ReadInt64();
+						value.newUserId = reader.ReadInt64();
 					}
 				}
 				else
 				{
-					bool flag5 = a == null;
+					bool flag5 = value == null;
 					if (flag5)
 					{
 						FacebookIDMessage facebookIDMessage = new FacebookIDMessage();
-						ProtoReader.NoteObject(facebookIDMessage, b);
-						a = facebookIDMessage;
+						ProtoReader.NoteObject(facebookIDMessage, reader);
+						value = facebookIDMessage;
 					}
-					FacebookIDMessage facebookIDMessage2 = a;
-					string text = b.ReadString();
+					FacebookIDMessage facebookIDMessage2 = value;
+					string text = reader.ReadString();
 					bool flag6 = text != null;
 					if (flag6)
 					{
@@ -358,48 +358,48 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					}
 				}
 			}
-			bool flag7 = a == null;
+			bool flag7 = value == null;
 			if (flag7)
 			{
 				FacebookIDMessage facebookIDMessage = new FacebookIDMessage();
-				ProtoReader.NoteObject(facebookIDMessage, b);
-				a = facebookIDMessage;
+				ProtoReader.NoteObject(facebookIDMessage, reader);
+				value = facebookIDMessage;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(FinishUnitTrainingAction a, ProtoWriter b)
+		private static void Write(FinishUnitTrainingAction value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(FinishUnitTrainingAction);
+			bool flag = value.GetType() != typeof(FinishUnitTrainingAction);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(FinishUnitTrainingAction), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(FinishUnitTrainingAction), value.GetType());
 			}
-			int buildingId = a.buildingId;
+			int buildingId = value.buildingId;
 			bool flag2 = buildingId != 0;
 			if (flag2)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				ProtoWriter.WriteInt32(buildingId, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(buildingId, writer);
 			}
 			// Unlike the other fields, the timestamp is always written, even when it is
 			// default(DateTime).
-			DateTime timestamp = a.timestamp;
+			DateTime timestamp = value.timestamp;
 			// BclHelpers encodes DateTime as a nested message, hence the length-delimited String
 			// wire type instead of Variant.
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			BclHelpers.WriteDateTime(timestamp, b);
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			BclHelpers.WriteDateTime(timestamp, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
 		/// buildingId is read as field 1 and timestamp as field 2. When field 2 is absent,
 		/// timestamp keeps the target's current value.
 		/// </summary>
-		private static FinishUnitTrainingAction Read(FinishUnitTrainingAction a, ProtoReader b)
+		private static FinishUnitTrainingAction Read(FinishUnitTrainingAction value, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				bool flag = num != 1;
 				if (flag)
@@ -407,61 +407,61 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					bool flag2 = num != 2;
 					if (flag2)
 					{
-						bool flag3 = a == null;
+						bool flag3 = value == null;
 						if (flag3)
 						{
 							FinishUnitTrainingAction finishUnitTrainingAction = new FinishUnitTrainingAction();
-							ProtoReader.NoteObject(finishUnitTrainingAction, b);
-							a = finishUnitTrainingAction;
+							ProtoReader.NoteObject(finishUnitTrainingAction, reader);
+							value = finishUnitTrainingAction;
 						}
-						b.AppendExtensionData(a);
+						reader.AppendExtensionData(value);
 					}
 					else
 					{
-						bool flag4 = a == null;
+						bool flag4 = value == null;
 						if (flag4)
 						{
 							FinishUnitTrainingAction finishUnitTrainingAction = new FinishUnitTrainingAction();
-							ProtoReader.NoteObject(finishUnitTrainingAction, b);
-							a = finishUnitTrainingAction;
+							ProtoReader.NoteObject(finishUnitTrainingAction, reader);
+							value = finishUnitTrainingAction;
 						}
-						a.timestamp = BclHelpers.ReadDateTime(b);
+						value.timestamp = BclHelpers.ReadDateTime(reader);
 					}
 				}
 				else
 				{
-					bool flag5 = a == null;
+					bool flag5 = value == null;
 					if (flag5)
 					{
 						FinishUnitTrainingAction finishUnitTrainingAction = new FinishUnitTrainingAction();
-						ProtoReader.NoteObject(finishUnitTrainingAction, b);
-						a = finishUnitTrainingAction;
+						ProtoReader.NoteObject(finishUnitTrainingAction, reader);
+						value = finishUnitTrainingAction;
 					}
-					a.buildingId = b.ReadInt32();
+					value.buildingId = reader.ReadInt32();
 				}
 			}
-			bool flag6 = a == null;
+			bool flag6 = value == null;
 			if (flag6)
 			{
 				FinishUnitTrainingAction finishUnitTrainingAction = new FinishUnitTrainingAction();
-				ProtoReader.NoteObject(finishUnitTrainingAction, b);
-				a = finishUnitTrainingAction;
+				ProtoReader.NoteObject(finishUnitTrainingAction, reader);
+				value = finishUnitTrainingAction;
 			}
-			return a;
+			return value;
 		}
 
 		/// <summary>
 		/// Each array is written as a repeated, unpacked field, with one header per element in
 		/// array order. A null array writes nothing, and so does an empty one.
 		/// </summary>
-		private static void Write(FriendsData a, ProtoWriter b)
+		private static void Write(FriendsData value, ProtoWriter writer)
 		{
-		bool flag = ((object)a).GetType() != typeof(FriendsData);
+		bool flag = value.GetType() != typeof(FriendsData);
 		if (flag)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(FriendsData), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(FriendsData), value.GetType());
 		}
-		string[] gameCenterIds = a.gameCenterIds;
+		string[] gameCenterIds = value.gameCenterIds;
 		bool flag2 = gameCenterIds != null;
 		if (flag2)
 		{
@@ -472,12 +472,12 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				bool flag3 = text != null;
 				if (flag3)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-					ProtoWriter.WriteString(text, b);
+					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+					ProtoWriter.WriteString(text, writer);
 				}
 			}
 		}
-		string[] facebookIds = a.facebookIds;
+		string[] facebookIds = value.facebookIds;
 		bool flag4 = facebookIds != null;
 		if (flag4)
 		{
@@ -486,12 +486,12 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				bool flag5 = text2 != null;
 				if (flag5)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-					ProtoWriter.WriteString(text2, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+					ProtoWriter.WriteString(text2, writer);
 				}
 			}
 		}
-		string[] gcNames = a.gcNames;
+		string[] gcNames = value.gcNames;
 		bool flag6 = gcNames != null;
 		if (flag6)
 		{
@@ -500,14 +500,14 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				bool flag7 = text3 != null;
 				if (flag7)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-					ProtoWriter.WriteString(text3, b);
+					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+					ProtoWriter.WriteString(text3, writer);
 				}
 			}
 		}
 		// Numeric elements are written even when zero, unlike scalar fields, so positions in these
 		// arrays are preserved.
-		long[] gcUserIds = a.gcUserIds;
+		long[] gcUserIds = value.gcUserIds;
 		bool flag8 = gcUserIds != null;
 		if (flag8)
 		{
@@ -515,11 +515,11 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 			// ten bytes.
 			foreach (long num in gcUserIds)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-				ProtoWriter.WriteInt64(num, b);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(num, writer);
 			}
 		}
-		string[] gcAllianceNames = a.gcAllianceNames;
+		string[] gcAllianceNames = value.gcAllianceNames;
 		bool flag9 = gcAllianceNames != null;
 		if (flag9)
 		{
@@ -528,74 +528,74 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				bool flag10 = text4 != null;
 				if (flag10)
 				{
-					ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-					ProtoWriter.WriteString(text4, b);
+					ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+					ProtoWriter.WriteString(text4, writer);
 				}
 			}
 		}
-		long[] gcAllianceIds = a.gcAllianceIds;
+		long[] gcAllianceIds = value.gcAllianceIds;
 		bool flag11 = gcAllianceIds != null;
 		if (flag11)
 		{
 			foreach (long num2 in gcAllianceIds)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
-				ProtoWriter.WriteInt64(num2, b);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(num2, writer);
 			}
 		}
-		int[] gcAllianceStatuses = a.gcAllianceStatuses;
+		int[] gcAllianceStatuses = value.gcAllianceStatuses;
 		bool flag12 = gcAllianceStatuses != null;
 		if (flag12)
 		{
 			foreach (int num3 in gcAllianceStatuses)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num3, b);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num3, writer);
 			}
 		}
-		int[] gcBattleRanks = a.gcBattleRanks;
+		int[] gcBattleRanks = value.gcBattleRanks;
 		bool flag13 = gcBattleRanks != null;
 		if (flag13)
 		{
 			foreach (int num4 in gcBattleRanks)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num4, b);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num4, writer);
 			}
 		}
-		int[] gcLevels = a.gcLevels;
+		int[] gcLevels = value.gcLevels;
 		bool flag14 = gcLevels != null;
 		if (flag14)
 		{
 			foreach (int num5 in gcLevels)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num5, b);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num5, writer);
 			}
 		}
-		int[] gcAllianceFrames = a.gcAllianceFrames;
+		int[] gcAllianceFrames = value.gcAllianceFrames;
 		bool flag15 = gcAllianceFrames != null;
 		if (flag15)
 		{
 			foreach (int num6 in gcAllianceFrames)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num6, b);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num6, writer);
 			}
 		}
-		int[] gcAllianceBanners = a.gcAllianceBanners;
+		int[] gcAllianceBanners = value.gcAllianceBanners;
 		bool flag16 = gcAllianceBanners != null;
 		if (flag16)
 		{
 			foreach (int num7 in gcAllianceBanners)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num7, b);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num7, writer);
 			}
 		}
 		// Fields 12 to 20 mirror fields 3 to 11 for the Facebook friend list, in the same order
 		// and with the same element types.
-		string[] facebookNames = a.facebookNames;
+		string[] facebookNames = value.facebookNames;
 		bool flag17 = facebookNames != null;
 		if (flag17)
 		{
@@ -604,22 +604,22 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				bool flag18 = text5 != null;
 				if (flag18)
 				{
-					ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-					ProtoWriter.WriteString(text5, b);
+					ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+					ProtoWriter.WriteString(text5, writer);
 				}
 			}
 		}
-		long[] facebookUserIds = a.facebookUserIds;
+		long[] facebookUserIds = value.facebookUserIds;
 		bool flag19 = facebookUserIds != null;
 		if (flag19)
 		{
 			foreach (long num8 in facebookUserIds)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-				ProtoWriter.WriteInt64(num8, b);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(num8, writer);
 			}
 		}
-		string[] facebookAllianceNames = a.facebookAllianceNames;
+		string[] facebookAllianceNames = value.facebookAllianceNames;
 		bool flag20 = facebookAllianceNames != null;
 		if (flag20)
 		{
@@ -628,322 +628,322 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 				bool flag21 = text6 != null;
 				if (flag21)
 				{
-					ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-					ProtoWriter.WriteString(text6, b);
+					ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+					ProtoWriter.WriteString(text6, writer);
 				}
 			}
 		}
-		long[] facebookAllianceIds = a.facebookAllianceIds;
+		long[] facebookAllianceIds = value.facebookAllianceIds;
 		bool flag22 = facebookAllianceIds != null;
 		if (flag22)
 		{
 			foreach (long num9 in facebookAllianceIds)
 			{
-				ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
-				ProtoWriter.WriteInt64(num9, b);
+				ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+				ProtoWriter.WriteInt64(num9, writer);
 			}
 		}
-		int[] facebookAllianceStatuses = a.facebookAllianceStatuses;
+		int[] facebookAllianceStatuses = value.facebookAllianceStatuses;
 		bool flag23 = facebookAllianceStatuses != null;
 		if (flag23)
 		{
 			foreach (int num10 in facebookAllianceStatuses)
 			{
-				ProtoWriter.WriteFieldHeader(16, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num10, b);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num10, writer);
 			}
 		}
-		int[] facebookBattleRanks = a.facebookBattleRanks;
+		int[] facebookBattleRanks = value.facebookBattleRanks;
 		bool flag24 = facebookBattleRanks != null;
 		if (flag24)
 		{
 			foreach (int num11 in facebookBattleRanks)
 			{
-				ProtoWriter.WriteFieldHeader(17, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num11, b);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num11, writer);
 			}
 		}
-		int[] facebookLevels = a.facebookLevels;
+		int[] facebookLevels = value.facebookLevels;
 		bool flag25 = facebookLevels != null;
 		if (flag25)
 		{
 			foreach (int num12 in facebookLevels)
 			{
-				ProtoWriter.WriteFieldHeader(18, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num12, b);
+				ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num12, writer);
 			}
 		}
-		int[] facebookAllianceFrames = a.facebookAllianceFrames;
+		int[] facebookAllianceFrames = value.facebookAllianceFrames;
 		bool flag26 = facebookAllianceFrames != null;
 		if (flag26)
 		{
 			foreach (int num13 in facebookAllianceFrames)
 			{
-				ProtoWriter.WriteFieldHeader(19, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num13, b);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num13, writer);
 			}
 		}
-		int[] facebookAllianceBanners = a.facebookAllianceBanners;
+		int[] facebookAllianceBanners = value.facebookAllianceBanners;
 		bool flag27 = facebookAllianceBanners != null;
 		if (flag27)
 		{
 			foreach (int num14 in facebookAllianceBanners)
 			{
-				ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-				ProtoWriter.WriteInt32(num14, b);
+				ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(num14, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(value, writer);
 	}
 
-		private static FriendsData Read(FriendsData a, ProtoReader b)
+		private static FriendsData Read(FriendsData value, ProtoReader reader)
 		{
 			int num;
-			while ((num = b.ReadFieldHeader()) > 0)
+			while ((num = reader.ReadFieldHeader()) > 0)
 			{
 				// Every field, known or unknown, is read into the same instance, so it is created and
 				// noted before the field number is looked at.
-				bool flag = a == null;
+				bool flag = value == null;
 				if (flag)
 				{
 					FriendsData friendsData = new FriendsData();
-					ProtoReader.NoteObject(friendsData, b);
-					a = friendsData;
+					ProtoReader.NoteObject(friendsData, reader);
+					value = friendsData;
 				}
 				switch (num)
 				{
 				case 1:
-					a.gameCenterIds = AppendRepeated(a.gameCenterIds, b, r => r.ReadString(), false);
+					value.gameCenterIds = AppendRepeated(value.gameCenterIds, reader, r => r.ReadString(), false);
 					break;
 				case 2:
-					a.facebookIds = AppendRepeated(a.facebookIds, b, r => r.ReadString(), false);
+					value.facebookIds = AppendRepeated(value.facebookIds, reader, r => r.ReadString(), false);
 					break;
 				case 3:
-					a.gcNames = AppendRepeated(a.gcNames, b, r => r.ReadString(), false);
+					value.gcNames = AppendRepeated(value.gcNames, reader, r => r.ReadString(), false);
 					break;
 				case 4:
-					a.gcUserIds = AppendRepeated(a.gcUserIds, b, r => r.ReadInt64(), true);
+					value.gcUserIds = AppendRepeated(value.gcUserIds, reader, r => r.ReadInt64(), true);
 					break;
 				case 5:
-					a.gcAllianceNames = AppendRepeated(a.gcAllianceNames, b, r => r.ReadString(), false);
+					value.gcAllianceNames = AppendRepeated(value.gcAllianceNames, reader, r => r.ReadString(), false);
 					break;
 				case 6:
-					a.gcAllianceIds = AppendRepeated(a.gcAllianceIds, b, r => r.ReadInt64(), true);
+					value.gcAllianceIds = AppendRepeated(value.gcAllianceIds, reader, r => r.ReadInt64(), true);
 					break;
 				case 7:
-					a.gcAllianceStatuses = AppendRepeated(a.gcAllianceStatuses, b, r => r.ReadInt32(), true);
+					value.gcAllianceStatuses = AppendRepeated(value.gcAllianceStatuses, reader, r => r.ReadInt32(), true);
 					break;
 				case 8:
-					a.gcBattleRanks = AppendRepeated(a.gcBattleRanks, b, r => r.ReadInt32(), true);
+					value.gcBattleRanks = AppendRepeated(value.gcBattleRanks, reader, r => r.ReadInt32(), true);
 					break;
 				case 9:
-					a.gcLevels = AppendRepeated(a.gcLevels, b, r => r.ReadInt32(), true);
+					value.gcLevels = AppendRepeated(value.gcLevels, reader, r => r.ReadInt32(), true);
 					break;
 				case 10:
-					a.gcAllianceFrames = AppendRepeated(a.gcAllianceFrames, b, r => r.ReadInt32(), true);
+					value.gcAllianceFrames = AppendRepeated(value.gcAllianceFrames, reader, r => r.ReadInt32(), true);
 					break;
 				case 11:
-					a.gcAllianceBanners = AppendRepeated(a.gcAllianceBanners, b, r => r.ReadInt32(), true);
+					value.gcAllianceBanners = AppendRepeated(value.gcAllianceBanners, reader, r => r.ReadInt32(), true);
 					break;
 				case 12:
-					a.facebookNames = AppendRepeated(a.facebookNames, b, r => r.ReadString(), false);
+					value.facebookNames = AppendRepeated(value.facebookNames, reader, r => r.ReadString(), false);
 					break;
 				case 13:
-					a.facebookUserIds = AppendRepeated(a.facebookUserIds, b, r => r.ReadInt64(), true);
+					value.facebookUserIds = AppendRepeated(value.facebookUserIds, reader, r => r.ReadInt64(), true);
 					break;
 				case 14:
-					a.facebookAllianceNames = AppendRepeated(a.facebookAllianceNames, b, r => r.ReadString(), false);
+					value.facebookAllianceNames = AppendRepeated(value.facebookAllianceNames, reader, r => r.ReadString(), false);
 					break;
 				case 15:
-					a.facebookAllianceIds = AppendRepeated(a.facebookAllianceIds, b, r => r.ReadInt64(), true);
+					value.facebookAllianceIds = AppendRepeated(value.facebookAllianceIds, reader, r => r.ReadInt64(), true);
 					break;
 				case 16:
-					a.facebookAllianceStatuses = AppendRepeated(a.facebookAllianceStatuses, b, r => r.ReadInt32(), true);
+					value.facebookAllianceStatuses = AppendRepeated(value.facebookAllianceStatuses, reader, r => r.ReadInt32(), true);
 					break;
 				case 17:
-					a.facebookBattleRanks = AppendRepeated(a.facebookBattleRanks, b, r => r.ReadInt32(), true);
+					value.facebookBattleRanks = AppendRepeated(value.facebookBattleRanks, reader, r => r.ReadInt32(), true);
 					break;
 				case 18:
-					a.facebookLevels = AppendRepeated(a.facebookLevels, b, r => r.ReadInt32(), true);
+					value.facebookLevels = AppendRepeated(value.facebookLevels, reader, r => r.ReadInt32(), true);
 					break;
 				case 19:
-					a.facebookAllianceFrames = AppendRepeated(a.facebookAllianceFrames, b, r => r.ReadInt32(), true);
+					value.facebookAllianceFrames = AppendRepeated(value.facebookAllianceFrames, reader, r => r.ReadInt32(), true);
 					break;
 				case 20:
-					a.facebookAllianceBanners = AppendRepeated(a.facebookAllianceBanners, b, r => r.ReadInt32(), true);
+					value.facebookAllianceBanners = AppendRepeated(value.facebookAllianceBanners, reader, r => r.ReadInt32(), true);
 					break;
 				default:
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
-			bool flag2 = a == null;
+			bool flag2 = value == null;
 			if (flag2)
 			{
 				FriendsData friendsData = new FriendsData();
-				ProtoReader.NoteObject(friendsData, b);
-				a = friendsData;
+				ProtoReader.NoteObject(friendsData, reader);
+				value = friendsData;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(GameCenterIDMessage a, ProtoWriter b)
+		private static void Write(GameCenterIDMessage value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(GameCenterIDMessage);
+			bool flag = value.GetType() != typeof(GameCenterIDMessage);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterIDMessage), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(GameCenterIDMessage), value.GetType());
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
-		private static GameCenterIDMessage Read(GameCenterIDMessage a, ProtoReader b)
+		private static GameCenterIDMessage Read(GameCenterIDMessage value, ProtoReader reader)
 		{
-			while (b.ReadFieldHeader() > 0)
+			while (reader.ReadFieldHeader() > 0)
 			{
-				bool flag = a == null;
+				bool flag = value == null;
 				if (flag)
 				{
 					GameCenterIDMessage gameCenterIDMessage = new GameCenterIDMessage();
-					ProtoReader.NoteObject(gameCenterIDMessage, b);
-					a = gameCenterIDMessage;
+					ProtoReader.NoteObject(gameCenterIDMessage, reader);
+					value = gameCenterIDMessage;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(value);
 			}
-			bool flag2 = a == null;
+			bool flag2 = value == null;
 			if (flag2)
 			{
 				GameCenterIDMessage gameCenterIDMessage = new GameCenterIDMessage();
-				ProtoReader.NoteObject(gameCenterIDMessage, b);
-				a = gameCenterIDMessage;
+				ProtoReader.NoteObject(gameCenterIDMessage, reader);
+				value = gameCenterIDMessage;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(GeneratedDestroyablesMessage a, ProtoWriter b)
+		private static void Write(GeneratedDestroyablesMessage value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(GeneratedDestroyablesMessage);
+			bool flag = value.GetType() != typeof(GeneratedDestroyablesMessage);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(GeneratedDestroyablesMessage), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(GeneratedDestroyablesMessage), value.GetType());
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
-		private static GeneratedDestroyablesMessage Read(GeneratedDestroyablesMessage a, ProtoReader b)
+		private static GeneratedDestroyablesMessage Read(GeneratedDestroyablesMessage value, ProtoReader reader)
 		{
-			while (b.ReadFieldHeader() > 0)
+			while (reader.ReadFieldHeader() > 0)
 			{
-				bool flag = a == null;
+				bool flag = value == null;
 				if (flag)
 				{
 					GeneratedDestroyablesMessage generatedDestroyablesMessage = new GeneratedDestroyablesMessage();
-					ProtoReader.NoteObject(generatedDestroyablesMessage, b);
-					a = generatedDestroyablesMessage;
+					ProtoReader.NoteObject(generatedDestroyablesMessage, reader);
+					value = generatedDestroyablesMessage;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(value);
 			}
-			bool flag2 = a == null;
+			bool flag2 = value == null;
 			if (flag2)
 			{
 				GeneratedDestroyablesMessage generatedDestroyablesMessage = new GeneratedDestroyablesMessage();
-				ProtoReader.NoteObject(generatedDestroyablesMessage, b);
-				a = generatedDestroyablesMessage;
+				ProtoReader.NoteObject(generatedDestroyablesMessage, reader);
+				value = generatedDestroyablesMessage;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(GetAllianceChatMessages a, ProtoWriter b)
+		private static void Write(GetAllianceChatMessages value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(GetAllianceChatMessages);
+			bool flag = value.GetType() != typeof(GetAllianceChatMessages);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceChatMessages), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceChatMessages), value.GetType());
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
-		private static GetAllianceChatMessages Read(GetAllianceChatMessages a, ProtoReader b)
+		private static GetAllianceChatMessages Read(GetAllianceChatMessages value, ProtoReader reader)
 		{
-			while (b.ReadFieldHeader() > 0)
+			while (reader.ReadFieldHeader() > 0)
 			{
-				bool flag = a == null;
+				bool flag = value == null;
 				if (flag)
 				{
 					GetAllianceChatMessages getAllianceChatMessages = new GetAllianceChatMessages();
-					ProtoReader.NoteObject(getAllianceChatMessages, b);
-					a = getAllianceChatMessages;
+					ProtoReader.NoteObject(getAllianceChatMessages, reader);
+					value = getAllianceChatMessages;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(value);
 			}
-			bool flag2 = a == null;
+			bool flag2 = value == null;
 			if (flag2)
 			{
 				GetAllianceChatMessages getAllianceChatMessages = new GetAllianceChatMessages();
-				ProtoReader.NoteObject(getAllianceChatMessages, b);
-				a = getAllianceChatMessages;
+				ProtoReader.NoteObject(getAllianceChatMessages, reader);
+				value = getAllianceChatMessages;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(GetAllianceData a, ProtoWriter b)
+		private static void Write(GetAllianceData value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(GetAllianceData);
+			bool flag = value.GetType() != typeof(GetAllianceData);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceData), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(GetAllianceData), value.GetType());
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
-		private static GetAllianceData Read(GetAllianceData a, ProtoReader b)
+		private static GetAllianceData Read(GetAllianceData value, ProtoReader reader)
 		{
-			while (b.ReadFieldHeader() > 0)
+			while (reader.ReadFieldHeader() > 0)
 			{
-				bool flag = a == null;
+				bool flag = value == null;
 				if (flag)
 				{
 					GetAllianceData getAllianceData = new GetAllianceData();
-					ProtoReader.NoteObject(getAllianceData, b);
-					a = getAllianceData;
+					ProtoReader.NoteObject(getAllianceData, reader);
+					value = getAllianceData;
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(value);
 			}
-			bool flag2 = a == null;
+			bool flag2 = value == null;
 			if (flag2)
 			{
 				GetAllianceData getAllianceData = new GetAllianceData();
-				ProtoReader.NoteObject(getAllianceData, b);
-				a = getAllianceData;
+				ProtoReader.NoteObject(getAllianceData, reader);
+				value = getAllianceData;
 			}
-			return a;
+			return value;
 		}
 
-		private static void Write(GetWarInfo a, ProtoWriter b)
+		private static void Write(GetWarInfo value, ProtoWriter writer)
 		{
-			bool flag = ((object)a).GetType() != typeof(GetWarInfo);
+			bool flag = value.GetType() != typeof(GetWarInfo);
 			if (flag)
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(GetWarInfo), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(GetWarInfo), value.GetType());
 			}
-			int warId = a.warId;
+			int warId = value.warId;
 			bool flag2 = warId != 0;
 			if (flag2)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				ProtoWriter.WriteInt32(warId, b);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(warId, writer);
 			}
-			long[] allianceIds = a.allianceIds;
+			long[] allianceIds = value.allianceIds;
 			bool flag3 = allianceIds != null;
 			if (flag3)
 			{
 				foreach (long allianceId in allianceIds)
 				{
-					ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-					ProtoWriter.WriteInt64(allianceId, b);
+					ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+					ProtoWriter.WriteInt64(allianceId, writer);
 				}
 			}
-			string[] allianceNames = a.allianceNames;
+			string[] allianceNames = value.allianceNames;
 			bool flag4 = allianceNames != null;
 			if (flag4)
 			{
@@ -952,29 +952,29 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					bool flag5 = allianceName != null;
 					if (flag5)
 					{
-						ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-						ProtoWriter.WriteString(allianceName, b);
+						ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+						ProtoWriter.WriteString(allianceName, writer);
 					}
 				}
 			}
-			int[] allianceScores = a.allianceScores;
+			int[] allianceScores = value.allianceScores;
 			bool flag6 = allianceScores != null;
 			if (flag6)
 			{
 				foreach (int allianceScore in allianceScores)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-					ProtoWriter.WriteInt32(allianceScore, b);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(allianceScore, writer);
 				}
 			}
-			int league = a.league;
+			int league = value.league;
 			bool flag7 = league != 0;
 			if (flag7)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-				ProtoWriter.WriteInt32(league, b);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+				ProtoWriter.WriteInt32(league, writer);
 			}
-			string[] playerScores = a.playerScores;
+			string[] playerScores = value.playerScores;
 			bool flag8 = playerScores != null;
 			if (flag8)
 			{
@@ -983,28 +983,28 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					bool flag9 = playerScore != null;
 					if (flag9)
 					{
-						ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-						ProtoWriter.WriteString(playerScore, b);
+						ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+						ProtoWriter.WriteString(playerScore, writer);
 					}
 				}
 			}
-			int[] allianceMemberCounts = a.allianceMemberCounts;
+			int[] allianceMemberCounts = value.allianceMemberCounts;
 			bool flag10 = allianceMemberCounts != null;
 			if (flag10)
 			{
 				foreach (int allianceMemberCount in allianceMemberCounts)
 				{
-					ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-					ProtoWriter.WriteInt32(allianceMemberCount, b);
+					ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+					ProtoWriter.WriteInt32(allianceMemberCount, writer);
 				}
 			}
-			DateTime currentWarEndTime = a.currentWarEndTime;
-			ProtoWriter.WriteFieldHeader(8, WireType.String, b);
-			BclHelpers.WriteDateTime(currentWarEndTime, b);
-			DateTime nextWarStartTime = a.nextWarStartTime;
-			ProtoWriter.WriteFieldHeader(9, WireType.String, b);
-			BclHelpers.WriteDateTime(nextWarStartTime, b);
-			string[] lastAttacks = a.lastAttacks;
+			DateTime currentWarEndTime = value.currentWarEndTime;
+			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+			BclHelpers.WriteDateTime(currentWarEndTime, writer);
+			DateTime nextWarStartTime = value.nextWarStartTime;
+			ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+			BclHelpers.WriteDateTime(nextWarStartTime, writer);
+			string[] lastAttacks = value.lastAttacks;
 			bool flag11 = lastAttacks != null;
 			if (flag11)
 			{
@@ -1013,32 +1013,32 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					bool flag12 = lastAttack != null;
 					if (flag12)
 					{
-						ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-						ProtoWriter.WriteString(lastAttack, b);
+						ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+						ProtoWriter.WriteString(lastAttack, writer);
 					}
 				}
 			}
-			short[] allianceFlagFrames = a.allianceFlagFrames;
+			short[] allianceFlagFrames = value.allianceFlagFrames;
 			bool flag13 = allianceFlagFrames != null;
 			if (flag13)
 			{
 				foreach (short allianceFlagFrame in allianceFlagFrames)
 				{
-					ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-					ProtoWriter.WriteInt16(allianceFlagFrame, b);
+					ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+					ProtoWriter.WriteInt16(allianceFlagFrame, writer);
 				}
 			}
-			short[] allianceFlagBanners = a.allianceFlagBanners;
+			short[] allianceFlagBanners = value.allianceFlagBanners;
 			bool flag14 = allianceFlagBanners != null;
 			if (flag14)
 			{
 				foreach (short allianceFlagBanner in allianceFlagBanners)
 				{
-					ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-					ProtoWriter.WriteInt16(allianceFlagBanner, b);
+					ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+					ProtoWriter.WriteInt16(allianceFlagBanner, writer);
 				}
 			}
-			string[] allianceAttackDefenseData = a.allianceAttackDefenseData;
+			string[] allianceAttackDefenseData = value.allianceAttackDefenseData;
 			bool flag15 = allianceAttackDefenseData != null;
 			if (flag15)
 			{
@@ -1047,11 +1047,11 @@ public sealed partial class MyProtoBuffer : global::ProtoBuf.Meta.TypeModel
 					bool flag16 = allianceAttackDefenseDat != null;
 					if (flag16)
 					{
-						ProtoWriter.WriteFieldHeader(13, WireType.String, b);
-						ProtoWriter.WriteString(allianceAttackDefenseDat, b);
+						ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+						ProtoWriter.WriteString(allianceAttackDefenseDat, writer);
 					}
 				}
 			}
-			ProtoWriter.AppendExtensionData(a, b);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 }

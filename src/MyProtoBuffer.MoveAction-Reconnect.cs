@@ -7,15 +7,15 @@ using ProtoBuf.Meta;
 public sealed partial class MyProtoBuffer : TypeModel
 {
     /// <summary>
-    /// Fills a from the reader, or a new instance when a is null. Fields missing from the stream
-    /// keep their current values, so passing an existing object merges into it rather than
+    /// Fills value from the reader, or a new instance when value is null. Fields missing from the
+    /// stream keep their current values, so passing an existing object merges into it rather than
     /// resetting it.
     /// </summary>
-    private static global::MoveAction Read(global::MoveAction a, global::ProtoBuf.ProtoReader b)
+    private static global::MoveAction Read(global::MoveAction value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         // ReadFieldHeader returns 0 at the end of the message, and that ends the loop.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -24,14 +24,14 @@ public sealed partial class MyProtoBuffer : TypeModel
                     // The instance is created on the first field seen, whatever its number, and
                     // registered with the reader through NoteObject before any value is set. Every
                     // case repeats this step, so no case depends on another having run first.
-                    if (a == null)
+                    if (value == null)
                     {
                         global::MoveAction moveAction = new global::MoveAction();
-                        ProtoReader.NoteObject(moveAction, b);
-                        a = moveAction;
+                        ProtoReader.NoteObject(moveAction, reader);
+                        value = moveAction;
                     }
-                    global::MoveAction moveAction2 = a;
-                    string text = b.ReadString();
+                    global::MoveAction moveAction2 = value;
+                    string text = reader.ReadString();
                     // Only a non-null string replaces the current value.
                     if (text != null)
                     {
@@ -41,210 +41,210 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::MoveAction moveAction3 = new global::MoveAction();
-                        ProtoReader.NoteObject(moveAction3, b);
-                        a = moveAction3;
+                        ProtoReader.NoteObject(moveAction3, reader);
+                        value = moveAction3;
                     }
-                    a.id = b.ReadInt32();
+                    value.id = reader.ReadInt32();
                     break;
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::MoveAction moveAction4 = new global::MoveAction();
-                        ProtoReader.NoteObject(moveAction4, b);
-                        a = moveAction4;
+                        ProtoReader.NoteObject(moveAction4, reader);
+                        value = moveAction4;
                     }
                     // The coordinate is stored as a byte, matching how the other action types
                     // write x and y.
-                    a.x = b.ReadByte();
+                    value.x = reader.ReadByte();
                     break;
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::MoveAction moveAction5 = new global::MoveAction();
-                        ProtoReader.NoteObject(moveAction5, b);
-                        a = moveAction5;
+                        ProtoReader.NoteObject(moveAction5, reader);
+                        value = moveAction5;
                     }
-                    a.y = b.ReadByte();
+                    value.y = reader.ReadByte();
                     break;
                 }
                 case 5:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::MoveAction moveAction6 = new global::MoveAction();
-                        ProtoReader.NoteObject(moveAction6, b);
-                        a = moveAction6;
+                        ProtoReader.NoteObject(moveAction6, reader);
+                        value = moveAction6;
                     }
                     // ReadDateTime consumes the nested message that BclHelpers.WriteDateTime
                     // produces. The field's wire type is therefore String, not Variant.
-                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 // Unknown field numbers go to the extension data rather than being rejected, so
                 // data carrying extra fields still reads.
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::MoveAction moveAction7 = new global::MoveAction();
-                        ProtoReader.NoteObject(moveAction7, b);
-                        a = moveAction7;
+                        ProtoReader.NoteObject(moveAction7, reader);
+                        value = moveAction7;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
         // A message with no fields still produces a new instance with default values. This method
         // never returns null.
-        if (a == null)
+        if (value == null)
         {
             global::MoveAction moveAction8 = new global::MoveAction();
-            ProtoReader.NoteObject(moveAction8, b);
-            a = moveAction8;
+            ProtoReader.NoteObject(moveAction8, reader);
+            value = moveAction8;
         }
-        return a;
+        return value;
     }
 
-    private static void Write(global::NewBuildingAction a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::NewBuildingAction value, global::ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(global::NewBuildingAction))
+        if (value.GetType() != typeof(global::NewBuildingAction))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::NewBuildingAction), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::NewBuildingAction), value.GetType());
         }
-        int num = a.buildingType;
+        int num = value.buildingType;
         // Zero is the default and is left out. On read, the target keeps its current value, which
         // is also 0 for a new instance, so an explicit 0 and an absent field look the same.
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
-        byte b2 = a.x;
+        byte b2 = value.x;
         // x and y are bytes, so coordinates are limited to 0..255. The value 0 counts as the
         // default and is omitted.
         if (b2 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteByte(b2, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteByte(b2, writer);
         }
-        byte b3 = a.y;
+        byte b3 = value.y;
         if (b3 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteByte(b3, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteByte(b3, writer);
         }
         // The timestamp has no default check and is written on every call, even for
         // default(DateTime). BclHelpers writes it as a nested message, which is why the header
         // uses WireType.String rather than Variant.
-        DateTime dataTime = a.timestamp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        DateTime timestamp = value.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     
     /// <summary>
-    /// Fills a from the reader, or a new instance when a is null. Fields missing from the stream
-    /// keep the value they already had, so passing an existing object merges into it.
+    /// Fills value from the reader, or a new instance when value is null. Fields missing from the
+    /// stream keep the value they already had, so passing an existing object merges into it.
     /// </summary>
-    private static global::NewBuildingAction Read(global::NewBuildingAction a, global::ProtoBuf.ProtoReader b)
+    private static global::NewBuildingAction Read(global::NewBuildingAction value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                     {
-                        if (a == null)
+                        if (value == null)
                         {
                             global::NewBuildingAction newBuildingAction = new global::NewBuildingAction();
-                            ProtoReader.NoteObject(newBuildingAction, b);
-                            a = newBuildingAction;
+                            ProtoReader.NoteObject(newBuildingAction, reader);
+                            value = newBuildingAction;
                         }
-                        a.buildingType = b.ReadInt32();
+                        value.buildingType = reader.ReadInt32();
                         break;
                     }
                 case 2:
                     {
-                        if (a == null)
+                        if (value == null)
                         {
                             global::NewBuildingAction newBuildingAction2 = new global::NewBuildingAction();
-                            ProtoReader.NoteObject(newBuildingAction2, b);
-                            a = newBuildingAction2;
+                            ProtoReader.NoteObject(newBuildingAction2, reader);
+                            value = newBuildingAction2;
                         }
-                        a.x = b.ReadByte();
+                        value.x = reader.ReadByte();
                         break;
                     }
                 case 3:
                     {
-                        if (a == null)
+                        if (value == null)
                         {
                             global::NewBuildingAction newBuildingAction3 = new global::NewBuildingAction();
-                            ProtoReader.NoteObject(newBuildingAction3, b);
-                            a = newBuildingAction3;
+                            ProtoReader.NoteObject(newBuildingAction3, reader);
+                            value = newBuildingAction3;
                         }
-                        a.y = b.ReadByte();
+                        value.y = reader.ReadByte();
                         break;
                     }
                 case 4:
                     {
-                        if (a == null)
+                        if (value == null)
                         {
                             global::NewBuildingAction newBuildingAction4 = new global::NewBuildingAction();
-                            ProtoReader.NoteObject(newBuildingAction4, b);
-                            a = newBuildingAction4;
+                            ProtoReader.NoteObject(newBuildingAction4, reader);
+                            value = newBuildingAction4;
                         }
-                        a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                        value.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
                         break;
                     }
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewBuildingAction newBuildingAction5 = new global::NewBuildingAction();
-                        ProtoReader.NoteObject(newBuildingAction5, b);
-                        a = newBuildingAction5;
+                        ProtoReader.NoteObject(newBuildingAction5, reader);
+                        value = newBuildingAction5;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
-        if (a == null)
+        if (value == null)
         {
             global::NewBuildingAction newBuildingAction6 = new global::NewBuildingAction();
-            ProtoReader.NoteObject(newBuildingAction6, b);
-            a = newBuildingAction6;
+            ProtoReader.NoteObject(newBuildingAction6, reader);
+            value = newBuildingAction6;
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// Field 1 is skipped when it is 0. Fields 2 to 7 follow in ascending order, each as repeated
     /// unpacked int32 values.
     /// </summary>
-    private static void Write(global::NewLayoutAction a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::NewLayoutAction value, global::ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. No subtype marker is written, so a derived instance
         // would read back as the base type and lose its extra members. Throwing here stops that.
-        if (a.GetType() != typeof(global::NewLayoutAction))
+        if (value.GetType() != typeof(global::NewLayoutAction))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::NewLayoutAction), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::NewLayoutAction), value.GetType());
         }
-        int num = a.layoutIndex;
+        int num = value.layoutIndex;
         if (num != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         // The six arrays are written independently, and their lengths are never compared. The
         // reader rebuilds each one from its field number alone. Any pairing of ids with positions
         // by index therefore depends on the caller keeping the arrays the same length.
-        int[] buildingIds = a.buildingIds;
+        int[] buildingIds = value.buildingIds;
         // A null or zero-length array writes nothing. After a round trip into a fresh instance,
         // that field is null rather than an empty array.
         if (buildingIds != null)
@@ -255,102 +255,102 @@ public sealed partial class MyProtoBuffer : TypeModel
                 int num2 = array[i];
                 // One header is written per element, so the data is unpacked. A negative int32
                 // written as a varint takes ten bytes.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num2, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num2, writer);
             }
         }
-        int[] buildingPositionsX = a.buildingPositionsX;
+        int[] buildingPositionsX = value.buildingPositionsX;
         if (buildingPositionsX != null)
         {
             int[] array2 = buildingPositionsX;
             for (int j = 0; j < array2.Length; j++)
             {
                 int num3 = array2[j];
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num3, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num3, writer);
             }
         }
-        int[] buildingPositionsY = a.buildingPositionsY;
+        int[] buildingPositionsY = value.buildingPositionsY;
         if (buildingPositionsY != null)
         {
             int[] array3 = buildingPositionsY;
             for (int k = 0; k < array3.Length; k++)
             {
                 int num4 = array3[k];
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num4, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num4, writer);
             }
         }
-        int[] destroyableIds = a.destroyableIds;
+        int[] destroyableIds = value.destroyableIds;
         if (destroyableIds != null)
         {
             int[] array4 = destroyableIds;
             for (int l = 0; l < array4.Length; l++)
             {
                 int num5 = array4[l];
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, b);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num5, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num5, writer);
             }
         }
-        int[] destroyablePositionsX = a.destroyablePositionsX;
+        int[] destroyablePositionsX = value.destroyablePositionsX;
         if (destroyablePositionsX != null)
         {
             int[] array5 = destroyablePositionsX;
             for (int m = 0; m < array5.Length; m++)
             {
                 int num6 = array5[m];
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num6, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num6, writer);
             }
         }
-        int[] destroyablePositionsY = a.destroyablePositionsY;
+        int[] destroyablePositionsY = value.destroyablePositionsY;
         if (destroyablePositionsY != null)
         {
             int[] array6 = destroyablePositionsY;
             for (int n = 0; n < array6.Length; n++)
             {
                 int num7 = array6[n];
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num7, b);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num7, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
     /// Accepts each repeated int field in packed or unpacked form and appends it to any array
     /// already on the instance. Field 1 overwrites layoutIndex.
     /// </summary>
-    private static global::NewLayoutAction Read(global::NewLayoutAction a, global::ProtoBuf.ProtoReader b)
+    private static global::NewLayoutAction Read(global::NewLayoutAction value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
         // This holds the current property value for whichever case is running. Each case reloads
         // it before use, so nothing carries over between fields.
         int[] array;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction, b);
-                        a = newLayoutAction;
+                        ProtoReader.NoteObject(newLayoutAction, reader);
+                        value = newLayoutAction;
                     }
-                    a.layoutIndex = b.ReadInt32();
+                    value.layoutIndex = reader.ReadInt32();
                     break;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction2 = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction2, b);
-                        a = newLayoutAction2;
+                        ProtoReader.NoteObject(newLayoutAction2, reader);
+                        value = newLayoutAction2;
                     }
-                    global::NewLayoutAction newLayoutAction3 = a;
+                    global::NewLayoutAction newLayoutAction3 = value;
                     // Values read here are appended to whatever the property already holds rather
                     // than replacing it. This merges into an instance the caller passed in. It
                     // also covers a field split into runs by other fields. For example, ids 1 and
@@ -363,26 +363,26 @@ public sealed partial class MyProtoBuffer : TypeModel
                     // is the form Write(NewLayoutAction) emits. Both forms are accepted, so data
                     // from either writer style reads back the same. The same branch repeats for
                     // fields 3 to 7.
-                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    if (reader.WireType != global::ProtoBuf.WireType.String)
                     {
-                        int fieldNumber = b.FieldNumber;
+                        int fieldNumber = reader.FieldNumber;
                         // The first value belongs to the header the outer loop already consumed.
                         // TryReadFieldHeader then takes further headers only while they carry this
                         // same field number. Any other field is left for the switch.
                         do
                         {
-                            list.Add(b.ReadInt32());
+                            list.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber));
+                        while (reader.TryReadFieldHeader(fieldNumber));
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
-                            list.Add(b.ReadInt32());
+                            list.Add(reader.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(token, b);
+                        ProtoReader.EndSubItem(token, reader);
                     }
                     int[] array2 = array;
                     int num2;
@@ -414,32 +414,32 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction4 = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction4, b);
-                        a = newLayoutAction4;
+                        ProtoReader.NoteObject(newLayoutAction4, reader);
+                        value = newLayoutAction4;
                     }
-                    global::NewLayoutAction newLayoutAction5 = a;
+                    global::NewLayoutAction newLayoutAction5 = value;
                     array = newLayoutAction5.buildingPositionsX;
                     List<int> list2 = new List<int>();
-                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    if (reader.WireType != global::ProtoBuf.WireType.String)
                     {
-                        int fieldNumber2 = b.FieldNumber;
+                        int fieldNumber2 = reader.FieldNumber;
                         do
                         {
-                            list2.Add(b.ReadInt32());
+                            list2.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber2));
+                        while (reader.TryReadFieldHeader(fieldNumber2));
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        global::ProtoBuf.SubItemToken token2 = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
-                            list2.Add(b.ReadInt32());
+                            list2.Add(reader.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(token2, b);
+                        ProtoReader.EndSubItem(token2, reader);
                     }
                     int[] array5 = array;
                     int num4;
@@ -467,32 +467,32 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction6 = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction6, b);
-                        a = newLayoutAction6;
+                        ProtoReader.NoteObject(newLayoutAction6, reader);
+                        value = newLayoutAction6;
                     }
-                    global::NewLayoutAction newLayoutAction7 = a;
+                    global::NewLayoutAction newLayoutAction7 = value;
                     array = newLayoutAction7.buildingPositionsY;
                     List<int> list3 = new List<int>();
-                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    if (reader.WireType != global::ProtoBuf.WireType.String)
                     {
-                        int fieldNumber3 = b.FieldNumber;
+                        int fieldNumber3 = reader.FieldNumber;
                         do
                         {
-                            list3.Add(b.ReadInt32());
+                            list3.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber3));
+                        while (reader.TryReadFieldHeader(fieldNumber3));
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        global::ProtoBuf.SubItemToken token3 = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
-                            list3.Add(b.ReadInt32());
+                            list3.Add(reader.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(token3, b);
+                        ProtoReader.EndSubItem(token3, reader);
                     }
                     int[] array8 = array;
                     int num6;
@@ -520,32 +520,32 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 5:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction8 = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction8, b);
-                        a = newLayoutAction8;
+                        ProtoReader.NoteObject(newLayoutAction8, reader);
+                        value = newLayoutAction8;
                     }
-                    global::NewLayoutAction newLayoutAction9 = a;
+                    global::NewLayoutAction newLayoutAction9 = value;
                     array = newLayoutAction9.destroyableIds;
                     List<int> list4 = new List<int>();
-                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    if (reader.WireType != global::ProtoBuf.WireType.String)
                     {
-                        int fieldNumber4 = b.FieldNumber;
+                        int fieldNumber4 = reader.FieldNumber;
                         do
                         {
-                            list4.Add(b.ReadInt32());
+                            list4.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber4));
+                        while (reader.TryReadFieldHeader(fieldNumber4));
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        global::ProtoBuf.SubItemToken token4 = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
-                            list4.Add(b.ReadInt32());
+                            list4.Add(reader.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(token4, b);
+                        ProtoReader.EndSubItem(token4, reader);
                     }
                     int[] array11 = array;
                     int num8;
@@ -573,32 +573,32 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 6:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction10 = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction10, b);
-                        a = newLayoutAction10;
+                        ProtoReader.NoteObject(newLayoutAction10, reader);
+                        value = newLayoutAction10;
                     }
-                    global::NewLayoutAction newLayoutAction11 = a;
+                    global::NewLayoutAction newLayoutAction11 = value;
                     array = newLayoutAction11.destroyablePositionsX;
                     List<int> list5 = new List<int>();
-                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    if (reader.WireType != global::ProtoBuf.WireType.String)
                     {
-                        int fieldNumber5 = b.FieldNumber;
+                        int fieldNumber5 = reader.FieldNumber;
                         do
                         {
-                            list5.Add(b.ReadInt32());
+                            list5.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber5));
+                        while (reader.TryReadFieldHeader(fieldNumber5));
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken token5 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        global::ProtoBuf.SubItemToken token5 = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
-                            list5.Add(b.ReadInt32());
+                            list5.Add(reader.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(token5, b);
+                        ProtoReader.EndSubItem(token5, reader);
                     }
                     int[] array14 = array;
                     int num10;
@@ -626,32 +626,32 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 7:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction12 = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction12, b);
-                        a = newLayoutAction12;
+                        ProtoReader.NoteObject(newLayoutAction12, reader);
+                        value = newLayoutAction12;
                     }
-                    global::NewLayoutAction newLayoutAction13 = a;
+                    global::NewLayoutAction newLayoutAction13 = value;
                     array = newLayoutAction13.destroyablePositionsY;
                     List<int> list6 = new List<int>();
-                    if (b.WireType != global::ProtoBuf.WireType.String)
+                    if (reader.WireType != global::ProtoBuf.WireType.String)
                     {
-                        int fieldNumber6 = b.FieldNumber;
+                        int fieldNumber6 = reader.FieldNumber;
                         do
                         {
-                            list6.Add(b.ReadInt32());
+                            list6.Add(reader.ReadInt32());
                         }
-                        while (b.TryReadFieldHeader(fieldNumber6));
+                        while (reader.TryReadFieldHeader(fieldNumber6));
                     }
                     else
                     {
-                        global::ProtoBuf.SubItemToken token6 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, b))
+                        global::ProtoBuf.SubItemToken token6 = ProtoReader.StartSubItem(reader);
+                        while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                         {
-                            list6.Add(b.ReadInt32());
+                            list6.Add(reader.ReadInt32());
                         }
-                        ProtoReader.EndSubItem(token6, b);
+                        ProtoReader.EndSubItem(token6, reader);
                     }
                     int[] array17 = array;
                     int num12;
@@ -678,68 +678,68 @@ public sealed partial class MyProtoBuffer : TypeModel
                     break;
                 }
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::NewLayoutAction newLayoutAction14 = new global::NewLayoutAction();
-                        ProtoReader.NoteObject(newLayoutAction14, b);
-                        a = newLayoutAction14;
+                        ProtoReader.NoteObject(newLayoutAction14, reader);
+                        value = newLayoutAction14;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
-        if (a == null)
+        if (value == null)
         {
             global::NewLayoutAction newLayoutAction15 = new global::NewLayoutAction();
-            ProtoReader.NoteObject(newLayoutAction15, b);
-            a = newLayoutAction15;
+            ProtoReader.NoteObject(newLayoutAction15, reader);
+            value = newLayoutAction15;
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// Field 1 is omitted when message is null. Field 2, the timestamp, is always written, so even
     /// an otherwise empty notice has a non-empty body.
     /// </summary>
-    private static void Write(global::OutOfSyncMessage a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::OutOfSyncMessage value, global::ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(global::OutOfSyncMessage))
+        if (value.GetType() != typeof(global::OutOfSyncMessage))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::OutOfSyncMessage), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::OutOfSyncMessage), value.GetType());
         }
-        string text = a.message;
+        string text = value.message;
         if (text != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        DateTime dataTime = a.timestamp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        DateTime timestamp = value.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
     /// Field 1 sets message and field 2 sets timestamp. Anything else goes to the extension data,
     /// and an empty body still yields a new instance.
     /// </summary>
-    private static global::OutOfSyncMessage Read(global::OutOfSyncMessage a, global::ProtoBuf.ProtoReader b)
+    private static global::OutOfSyncMessage Read(global::OutOfSyncMessage value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::OutOfSyncMessage outOfSyncMessage = new global::OutOfSyncMessage();
-                        ProtoReader.NoteObject(outOfSyncMessage, b);
-                        a = outOfSyncMessage;
+                        ProtoReader.NoteObject(outOfSyncMessage, reader);
+                        value = outOfSyncMessage;
                     }
-                    global::OutOfSyncMessage outOfSyncMessage2 = a;
-                    string text = b.ReadString();
+                    global::OutOfSyncMessage outOfSyncMessage2 = value;
+                    string text = reader.ReadString();
                     if (text != null)
                     {
                         outOfSyncMessage2.message = text;
@@ -748,98 +748,98 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::OutOfSyncMessage outOfSyncMessage3 = new global::OutOfSyncMessage();
-                        ProtoReader.NoteObject(outOfSyncMessage3, b);
-                        a = outOfSyncMessage3;
+                        ProtoReader.NoteObject(outOfSyncMessage3, reader);
+                        value = outOfSyncMessage3;
                     }
-                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::OutOfSyncMessage outOfSyncMessage4 = new global::OutOfSyncMessage();
-                        ProtoReader.NoteObject(outOfSyncMessage4, b);
-                        a = outOfSyncMessage4;
+                        ProtoReader.NoteObject(outOfSyncMessage4, reader);
+                        value = outOfSyncMessage4;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
-        if (a == null)
+        if (value == null)
         {
             global::OutOfSyncMessage outOfSyncMessage5 = new global::OutOfSyncMessage();
-            ProtoReader.NoteObject(outOfSyncMessage5, b);
-            a = outOfSyncMessage5;
+            ProtoReader.NoteObject(outOfSyncMessage5, reader);
+            value = outOfSyncMessage5;
         }
-        return a;
+        return value;
     }
     
     /// <summary>
     /// Fields go out in ascending order 1..5. Null strings and null data are omitted, while the
     /// timestamp is always written.
     /// </summary>
-    private static void Write(global::ProtoSaveFile a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::ProtoSaveFile value, global::ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(global::ProtoSaveFile))
+        if (value.GetType() != typeof(global::ProtoSaveFile))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFile), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFile), value.GetType());
         }
-        string text = a.user;
+        string text = value.user;
         if (text != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        string text2 = a.saveFileUser;
+        string text2 = value.saveFileUser;
         if (text2 != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text2, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
         }
         // A null data array writes nothing. A zero-length array still writes field 3 with length
         // 0.
-        byte[] data = a.data;
+        byte[] data = value.data;
         if (data != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteBytes(data, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteBytes(data, writer);
         }
-        string text3 = a.versionNumber;
+        string text3 = value.versionNumber;
         if (text3 != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text3, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text3, writer);
         }
-        DateTime dataTime = a.timestamp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        DateTime timestamp = value.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     
     /// <summary>
-    /// Reads fields 1 to 5 into a, or into a new instance. user, saveFileUser and versionNumber
+    /// Reads fields 1 to 5 into value, or into a new instance. user, saveFileUser and versionNumber
     /// change only when their field is present. data is concatenated onto any existing bytes.
     /// </summary>
-    private static global::ProtoSaveFile Read(global::ProtoSaveFile a, global::ProtoBuf.ProtoReader b)
+    private static global::ProtoSaveFile Read(global::ProtoSaveFile value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFile protoSaveFile = new global::ProtoSaveFile();
-                        ProtoReader.NoteObject(protoSaveFile, b);
-                        a = protoSaveFile;
+                        ProtoReader.NoteObject(protoSaveFile, reader);
+                        value = protoSaveFile;
                     }
-                    global::ProtoSaveFile protoSaveFile2 = a;
-                    string text = b.ReadString();
+                    global::ProtoSaveFile protoSaveFile2 = value;
+                    string text = reader.ReadString();
                     if (text != null)
                     {
                         protoSaveFile2.user = text;
@@ -848,14 +848,14 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFile protoSaveFile3 = new global::ProtoSaveFile();
-                        ProtoReader.NoteObject(protoSaveFile3, b);
-                        a = protoSaveFile3;
+                        ProtoReader.NoteObject(protoSaveFile3, reader);
+                        value = protoSaveFile3;
                     }
-                    global::ProtoSaveFile protoSaveFile4 = a;
-                    string text2 = b.ReadString();
+                    global::ProtoSaveFile protoSaveFile4 = value;
+                    string text2 = reader.ReadString();
                     if (text2 != null)
                     {
                         protoSaveFile4.saveFileUser = text2;
@@ -864,18 +864,18 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFile protoSaveFile5 = new global::ProtoSaveFile();
-                        ProtoReader.NoteObject(protoSaveFile5, b);
-                        a = protoSaveFile5;
+                        ProtoReader.NoteObject(protoSaveFile5, reader);
+                        value = protoSaveFile5;
                     }
-                    global::ProtoSaveFile protoSaveFile6 = a;
+                    global::ProtoSaveFile protoSaveFile6 = value;
                     // AppendBytes adds the bytes just read after the existing data instead of
                     // replacing it. An instance that already holds 10 bytes and reads a 20-byte
                     // field ends up with 30. A field 3 repeated within one message is concatenated
                     // the same way.
-                    byte[] array = global::ProtoBuf.ProtoReader.AppendBytes(a.data, b);
+                    byte[] array = global::ProtoBuf.ProtoReader.AppendBytes(value.data, reader);
                     if (array != null)
                     {
                         protoSaveFile6.data = array;
@@ -884,14 +884,14 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFile protoSaveFile7 = new global::ProtoSaveFile();
-                        ProtoReader.NoteObject(protoSaveFile7, b);
-                        a = protoSaveFile7;
+                        ProtoReader.NoteObject(protoSaveFile7, reader);
+                        value = protoSaveFile7;
                     }
-                    global::ProtoSaveFile protoSaveFile8 = a;
-                    string text3 = b.ReadString();
+                    global::ProtoSaveFile protoSaveFile8 = value;
+                    string text3 = reader.ReadString();
                     if (text3 != null)
                     {
                         protoSaveFile8.versionNumber = text3;
@@ -900,33 +900,33 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 5:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFile protoSaveFile9 = new global::ProtoSaveFile();
-                        ProtoReader.NoteObject(protoSaveFile9, b);
-                        a = protoSaveFile9;
+                        ProtoReader.NoteObject(protoSaveFile9, reader);
+                        value = protoSaveFile9;
                     }
-                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFile protoSaveFile10 = new global::ProtoSaveFile();
-                        ProtoReader.NoteObject(protoSaveFile10, b);
-                        a = protoSaveFile10;
+                        ProtoReader.NoteObject(protoSaveFile10, reader);
+                        value = protoSaveFile10;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
-        if (a == null)
+        if (value == null)
         {
             global::ProtoSaveFile protoSaveFile11 = new global::ProtoSaveFile();
-            ProtoReader.NoteObject(protoSaveFile11, b);
-            a = protoSaveFile11;
+            ProtoReader.NoteObject(protoSaveFile11, reader);
+            value = protoSaveFile11;
         }
-        return a;
+        return value;
     }
 
     /// <summary>
@@ -934,83 +934,83 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// additionalId are omitted when they are 0, so a stored 0 reads back the same as an absent
     /// value.
     /// </summary>
-    private static void Write(global::ProtoSaveFileWithUserId a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::ProtoSaveFileWithUserId value, global::ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(global::ProtoSaveFileWithUserId))
+        if (value.GetType() != typeof(global::ProtoSaveFileWithUserId))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFileWithUserId), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFileWithUserId), value.GetType());
         }
-        long num = a.userId;
+        long num = value.userId;
         if (num != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The id is written as a plain int64 varint. A negative id takes ten bytes.
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+            global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         }
-        string text = a.userName;
+        string text = value.userName;
         if (text != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        byte[] data = a.data;
+        byte[] data = value.data;
         if (data != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteBytes(data, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteBytes(data, writer);
         }
-        string text2 = a.versionNumber;
+        string text2 = value.versionNumber;
         if (text2 != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text2, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
         }
-        DateTime dataTime = a.timestamp;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-        global::ProtoBuf.BclHelpers.WriteDateTime(dataTime, b);
-        long num2 = a.additionalId;
+        DateTime timestamp = value.timestamp;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        global::ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
+        long num2 = value.additionalId;
         if (num2 != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num2, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     
     /// <summary>
     /// Mirrors Write(ProtoSaveFileWithUserId). userId and additionalId are read as int64 to match
     /// WriteInt64, strings are set only when non-null, and data is appended.
     /// </summary>
-    private static global::ProtoSaveFileWithUserId Read(global::ProtoSaveFileWithUserId a, global::ProtoBuf.ProtoReader b)
+    private static global::ProtoSaveFileWithUserId Read(global::ProtoSaveFileWithUserId value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFileWithUserId protoSaveFileWithUserId = new global::ProtoSaveFileWithUserId();
-                        ProtoReader.NoteObject(protoSaveFileWithUserId, b);
-                        a = protoSaveFileWithUserId;
+                        ProtoReader.NoteObject(protoSaveFileWithUserId, reader);
+                        value = protoSaveFileWithUserId;
                     }
                     // This must stay ReadInt64 to match the WriteInt64 used for field 1. A 32-bit
                     // read would fail on ids outside the int range.
-                    a.userId = b.ReadInt64();
+                    value.userId = reader.ReadInt64();
                     break;
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFileWithUserId protoSaveFileWithUserId2 = new global::ProtoSaveFileWithUserId();
-                        ProtoReader.NoteObject(protoSaveFileWithUserId2, b);
-                        a = protoSaveFileWithUserId2;
+                        ProtoReader.NoteObject(protoSaveFileWithUserId2, reader);
+                        value = protoSaveFileWithUserId2;
                     }
-                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId3 = a;
-                    string text = b.ReadString();
+                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId3 = value;
+                    string text = reader.ReadString();
                     if (text != null)
                     {
                         protoSaveFileWithUserId3.userName = text;
@@ -1019,17 +1019,17 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 3:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFileWithUserId protoSaveFileWithUserId4 = new global::ProtoSaveFileWithUserId();
-                        ProtoReader.NoteObject(protoSaveFileWithUserId4, b);
-                        a = protoSaveFileWithUserId4;
+                        ProtoReader.NoteObject(protoSaveFileWithUserId4, reader);
+                        value = protoSaveFileWithUserId4;
                     }
-                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId5 = a;
+                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId5 = value;
                     // The data is appended, not replaced. If the caller passes an instance with
                     // existing bytes, the payload read here follows them, for example 10 existing
                     // plus 20 read gives 30.
-                    byte[] array = global::ProtoBuf.ProtoReader.AppendBytes(a.data, b);
+                    byte[] array = global::ProtoBuf.ProtoReader.AppendBytes(value.data, reader);
                     if (array != null)
                     {
                         protoSaveFileWithUserId5.data = array;
@@ -1038,14 +1038,14 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 4:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFileWithUserId protoSaveFileWithUserId6 = new global::ProtoSaveFileWithUserId();
-                        ProtoReader.NoteObject(protoSaveFileWithUserId6, b);
-                        a = protoSaveFileWithUserId6;
+                        ProtoReader.NoteObject(protoSaveFileWithUserId6, reader);
+                        value = protoSaveFileWithUserId6;
                     }
-                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId7 = a;
-                    string text2 = b.ReadString();
+                    global::ProtoSaveFileWithUserId protoSaveFileWithUserId7 = value;
+                    string text2 = reader.ReadString();
                     if (text2 != null)
                     {
                         protoSaveFileWithUserId7.versionNumber = text2;
@@ -1054,86 +1054,86 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 5:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFileWithUserId protoSaveFileWithUserId8 = new global::ProtoSaveFileWithUserId();
-                        ProtoReader.NoteObject(protoSaveFileWithUserId8, b);
-                        a = protoSaveFileWithUserId8;
+                        ProtoReader.NoteObject(protoSaveFileWithUserId8, reader);
+                        value = protoSaveFileWithUserId8;
                     }
-                    a.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(b);
+                    value.timestamp = global::ProtoBuf.BclHelpers.ReadDateTime(reader);
                     break;
                 }
                 case 6:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFileWithUserId protoSaveFileWithUserId9 = new global::ProtoSaveFileWithUserId();
-                        ProtoReader.NoteObject(protoSaveFileWithUserId9, b);
-                        a = protoSaveFileWithUserId9;
+                        ProtoReader.NoteObject(protoSaveFileWithUserId9, reader);
+                        value = protoSaveFileWithUserId9;
                     }
-                    a.additionalId = b.ReadInt64();
+                    value.additionalId = reader.ReadInt64();
                     break;
                 }
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::ProtoSaveFileWithUserId protoSaveFileWithUserId10 = new global::ProtoSaveFileWithUserId();
-                        ProtoReader.NoteObject(protoSaveFileWithUserId10, b);
-                        a = protoSaveFileWithUserId10;
+                        ProtoReader.NoteObject(protoSaveFileWithUserId10, reader);
+                        value = protoSaveFileWithUserId10;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
-        if (a == null)
+        if (value == null)
         {
             global::ProtoSaveFileWithUserId protoSaveFileWithUserId11 = new global::ProtoSaveFileWithUserId();
-            ProtoReader.NoteObject(protoSaveFileWithUserId11, b);
-            a = protoSaveFileWithUserId11;
+            ProtoReader.NoteObject(protoSaveFileWithUserId11, reader);
+            value = protoSaveFileWithUserId11;
         }
-        return a;
+        return value;
     }
 
     /// <summary>
     /// There is a single optional string. A null publicDns writes an empty message, which Read
     /// turns into an instance with publicDns unchanged.
     /// </summary>
-    private static void Write(global::PublicDnsMessage a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::PublicDnsMessage value, global::ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(global::PublicDnsMessage))
+        if (value.GetType() != typeof(global::PublicDnsMessage))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::PublicDnsMessage), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::PublicDnsMessage), value.GetType());
         }
-        string text = a.publicDns;
+        string text = value.publicDns;
         if (text != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
     
     /// <summary>
     /// Only field 1 is recognised. Any other field goes to the extension data, and an empty body
     /// returns a new default instance.
     /// </summary>
-    private static global::PublicDnsMessage Read(global::PublicDnsMessage a, global::ProtoBuf.ProtoReader b)
+    private static global::PublicDnsMessage Read(global::PublicDnsMessage value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::PublicDnsMessage publicDnsMessage = new global::PublicDnsMessage();
-                        ProtoReader.NoteObject(publicDnsMessage, b);
-                        a = publicDnsMessage;
+                        ProtoReader.NoteObject(publicDnsMessage, reader);
+                        value = publicDnsMessage;
                     }
-                    global::PublicDnsMessage publicDnsMessage2 = a;
-                    string text = b.ReadString();
+                    global::PublicDnsMessage publicDnsMessage2 = value;
+                    string text = reader.ReadString();
                     if (text != null)
                     {
                         publicDnsMessage2.publicDns = text;
@@ -1142,72 +1142,72 @@ public sealed partial class MyProtoBuffer : TypeModel
 
                 }
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::PublicDnsMessage publicDnsMessage3 = new global::PublicDnsMessage();
-                        ProtoReader.NoteObject(publicDnsMessage3, b);
-                        a = publicDnsMessage3;
+                        ProtoReader.NoteObject(publicDnsMessage3, reader);
+                        value = publicDnsMessage3;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
-        if (a == null)
+        if (value == null)
         {
             global::PublicDnsMessage publicDnsMessage4 = new global::PublicDnsMessage();
-            ProtoReader.NoteObject(publicDnsMessage4, b);
-            a = publicDnsMessage4;
+            ProtoReader.NoteObject(publicDnsMessage4, reader);
+            value = publicDnsMessage4;
         }
-        return a;
+        return value;
     }
     
     /// <summary>
     /// pnId and newUserId are independent, and either may be absent. newUserId is left out when 0,
     /// so 0 cannot be told apart from "not sent".
     /// </summary>
-    private static void Write(global::PushNotificationIDMessage a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::PushNotificationIDMessage value, global::ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(global::PushNotificationIDMessage))
+        if (value.GetType() != typeof(global::PushNotificationIDMessage))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::PushNotificationIDMessage), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::PushNotificationIDMessage), value.GetType());
         }
-        string text = a.pnId;
+        string text = value.pnId;
         if (text != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
         // Written as int64 to match ReadInt64 on field 2.
-        long num = a.newUserId;
+        long num = value.newUserId;
         if (num != 0L)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 
     /// <summary>
     /// Field 1 sets pnId when non-null and field 2 sets newUserId as int64. Unknown fields go
     /// to the extension data.
     /// </summary>
-    private static global::PushNotificationIDMessage Read(global::PushNotificationIDMessage a, global::ProtoBuf.ProtoReader b)
+    private static global::PushNotificationIDMessage Read(global::PushNotificationIDMessage value, global::ProtoBuf.ProtoReader reader)
     {
         int num;
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
                 case 1:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::PushNotificationIDMessage pushNotificationIDMessage = new global::PushNotificationIDMessage();
-                        ProtoReader.NoteObject(pushNotificationIDMessage, b);
-                        a = pushNotificationIDMessage;
+                        ProtoReader.NoteObject(pushNotificationIDMessage, reader);
+                        value = pushNotificationIDMessage;
                     }
-                    global::PushNotificationIDMessage pushNotificationIDMessage2 = a;
-                    string text = b.ReadString();
+                    global::PushNotificationIDMessage pushNotificationIDMessage2 = value;
+                    string text = reader.ReadString();
                     if (text != null)
                     {
                         pushNotificationIDMessage2.pnId = text;
@@ -1216,50 +1216,50 @@ public sealed partial class MyProtoBuffer : TypeModel
                 }
                 case 2:
                 {
-                    if (a == null)
+                    if (value == null)
                     {
                         global::PushNotificationIDMessage pushNotificationIDMessage3 = new global::PushNotificationIDMessage();
-                        ProtoReader.NoteObject(pushNotificationIDMessage3, b);
-                        a = pushNotificationIDMessage3;
+                        ProtoReader.NoteObject(pushNotificationIDMessage3, reader);
+                        value = pushNotificationIDMessage3;
                     }
-                    a.newUserId = b.ReadInt64();
+                    value.newUserId = reader.ReadInt64();
                     break;
                 }
                 default:
-                    if (a == null)
+                    if (value == null)
                     {
                         global::PushNotificationIDMessage pushNotificationIDMessage4 = new global::PushNotificationIDMessage();
-                        ProtoReader.NoteObject(pushNotificationIDMessage4, b);
-                        a = pushNotificationIDMessage4;
+                        ProtoReader.NoteObject(pushNotificationIDMessage4, reader);
+                        value = pushNotificationIDMessage4;
                     }
-                    b.AppendExtensionData(a);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }
-        if (a == null)
+        if (value == null)
         {
             global::PushNotificationIDMessage pushNotificationIDMessage5 = new global::PushNotificationIDMessage();
-            ProtoReader.NoteObject(pushNotificationIDMessage5, b);
-            a = pushNotificationIDMessage5;
+            ProtoReader.NoteObject(pushNotificationIDMessage5, reader);
+            value = pushNotificationIDMessage5;
         }
-        return a;
+        return value;
     }
     
     /// <summary>
     /// Only userName is written, as field 1. A null name produces an empty message body.
     /// </summary>
-    private static void Write(global::Reconnect a, global::ProtoBuf.ProtoWriter b)
+    private static void Write(global::Reconnect value, global::ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(global::Reconnect))
+        if (value.GetType() != typeof(global::Reconnect))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(global::Reconnect), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::Reconnect), value.GetType());
         }
-        string text = a.userName;
+        string text = value.userName;
         if (text != null)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
-            global::ProtoBuf.ProtoWriter.WriteString(text, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 }
