@@ -10,10 +10,10 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static WarBattleArray Read(WarBattleArray instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 // The instance is created only when a field is actually present and is registered
                 // with NoteObject straight away, so reference tracking sees it before any of its
@@ -23,8 +23,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_1 = instance;
-                long[] oldArr = level_1_1.WarID;
+                long[] oldArr = instance.WarID;
                 var oldLen = oldArr == null ? 0 : oldArr.Length;
                 long[] newArr;
                 System.Collections.Generic.List<long> list = new System.Collections.Generic.List<long>();
@@ -36,12 +35,12 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                     // The field number is captured so the loop keeps consuming consecutive headers
                     // of this same field; a header for any other field ends the run and is handled
                     // by the outer loop.
-                    int endForPacked = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list.Add(source.ReadInt64());
                     }
-                    while (source.TryReadFieldHeader(endForPacked));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -62,53 +61,51 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen != 0)
                     oldArr.CopyTo(newArr, 0);
                 list.CopyTo(newArr, oldLen);
-                level_1_1.WarID = newArr;
+                instance.WarID = newArr;
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_2 = instance;
-                System.DateTime[] oldArr0 = level_1_2.timestamp;
+                System.DateTime[] oldArr0 = instance.timestamp;
                 System.Collections.Generic.List<System.DateTime> list0 = new System.Collections.Generic.List<System.DateTime>();
                 // Timestamps are read only in the unpacked form, one header per value, with no
                 // packed branch; each element is decoded as a DateTime through BclHelpers.
-                int endForPacked0 = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
                     list0.Add(ProtoBuf.BclHelpers.ReadDateTime(source));
                 }
-                while (source.TryReadFieldHeader(endForPacked0));
+                while (source.TryReadFieldHeader(fieldNumber));
                 var oldLen0 = oldArr0 == null ? 0 : oldArr0.Length;
                 System.DateTime[] newArr0 = new System.DateTime[oldLen0 + list0.Count];
                 if (oldLen0 != 0) oldArr0.CopyTo(newArr0, 0);
                 list0.CopyTo(newArr0, oldLen0);
-                level_1_2.timestamp = newArr0;
+                instance.timestamp = newArr0;
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_3 = instance;
-                long[] oldArr1 = level_1_3.player1;
+                long[] oldArr1 = instance.player1;
                 var oldLen1 = oldArr1 == null ? 0 : oldArr1.Length;
                 System.Collections.Generic.List<long> list1 = new System.Collections.Generic.List<long>();
                 if (source.WireType != ProtoBuf.WireType.String)
                 {
-                    int endForPacked1 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list1.Add(source.ReadInt64());
                     }
-                    while (source.TryReadFieldHeader(endForPacked1));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -123,28 +120,27 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen1 != 0)
                     oldArr1.CopyTo(newArr1, 0);
                 list1.CopyTo(newArr1, oldLen1);
-                level_1_3.player1 = newArr1;
+                instance.player1 = newArr1;
                 continue;
             }
-            if (num == 4)
+            if (field == 4)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_4 = instance;
-                long[] oldArr2 = level_1_4.player2;
+                long[] oldArr2 = instance.player2;
                 var oldLen2 = oldArr2 == null ? 0 : oldArr2.Length;
                 System.Collections.Generic.List<long> list2 = new System.Collections.Generic.List<long>();
                 if (source.WireType != ProtoBuf.WireType.String)
                 {
-                    int endForPacked2 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list2.Add(source.ReadInt64());
                     }
-                    while (source.TryReadFieldHeader(endForPacked2));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -159,79 +155,76 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen2 != 0)
                     oldArr2.CopyTo(newArr2, 0);
                 list2.CopyTo(newArr2, oldLen2);
-                level_1_4.player2 = newArr2;
+                instance.player2 = newArr2;
                 continue;
             }
-            if (num == 5)
+            if (field == 5)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_5 = instance;
-                string[] oldArr3 = level_1_5.player1Name;
+                string[] oldArr3 = instance.player1Name;
                 System.Collections.Generic.List<string> list3 = new System.Collections.Generic.List<string>();
                 // Strings are always length-delimited, so there is no packed form to detect;
                 // consecutive entries of field 5 are gathered into one batch.
-                int endForPacked3 = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
                     list3.Add(source.ReadString());
                 }
-                while (source.TryReadFieldHeader(endForPacked3));
+                while (source.TryReadFieldHeader(fieldNumber));
                 var oldLen3 = oldArr3 == null ? 0 : oldArr3.Length;
                 string[] newArr3 = new string[oldLen3 + list3.Count];
                 if (oldLen3 != 0)
                     oldArr3.CopyTo(newArr3, 0);
                 list3.CopyTo(newArr3, oldLen3);
-                level_1_5.player1Name = newArr3;
+                instance.player1Name = newArr3;
                 continue;
             }
-            if (num == 6)
+            if (field == 6)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_6 = instance;
-                string[] oldArr4 = level_1_6.player2Name;
+                string[] oldArr4 = instance.player2Name;
                 System.Collections.Generic.List<string> list4 = new System.Collections.Generic.List<string>();
-                int endForPacked4 = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
                     list4.Add(source.ReadString());
                 }
-                while (source.TryReadFieldHeader(endForPacked4));
+                while (source.TryReadFieldHeader(fieldNumber));
                 var oldLen4 = oldArr4 == null ? 0 : oldArr4.Length;
                 string[] newArr4 = new string[oldLen4 + list4.Count];
                 if (oldLen4 != 0)
                     oldArr4.CopyTo(newArr4, 0);
                 list4.CopyTo(newArr4, oldLen4);
-                level_1_6.player2Name = newArr4;
+                instance.player2Name = newArr4;
                 continue;
             }
-            if (num == 7)
+            if (field == 7)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_7 = instance;
-                int[] oldArr5 = level_1_7.winner;
+                int[] oldArr5 = instance.winner;
                 System.Collections.Generic.List<int> list5 = new System.Collections.Generic.List<int>();
                 // Int32 lists accept both packed and unpacked layouts, the same as the long
                 // fields.
                 if (source.WireType != ProtoBuf.WireType.String)
                 {
-                    int endForPacked5 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list5.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(endForPacked5));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -249,27 +242,26 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen5 != 0)
                     oldArr5.CopyTo(newArr5, 0);
                 list5.CopyTo(newArr5, oldLen5);
-                level_1_7.winner = newArr5;
+                instance.winner = newArr5;
                 continue;
             }
-            if (num == 8)
+            if (field == 8)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_8 = instance;
-                int[] oldArr6 = level_1_8.attacker;
+                int[] oldArr6 = instance.attacker;
                 System.Collections.Generic.List<int> list6 = new System.Collections.Generic.List<int>();
                 if (source.WireType != ProtoBuf.WireType.String)
                 {
-                    int endForPacked6 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list6.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(endForPacked6));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -285,27 +277,26 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen6 != 0)
                     oldArr6.CopyTo(newArr6, 0);
                 list6.CopyTo(newArr6, oldLen6);
-                level_1_8.attacker = newArr6;
+                instance.attacker = newArr6;
                 continue;
             }
-            if (num == 9)
+            if (field == 9)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_9 = instance;
-                int[] oldArr7 = level_1_9.resultPoints;
+                int[] oldArr7 = instance.resultPoints;
                 System.Collections.Generic.List<int> list7 = new System.Collections.Generic.List<int>();
                 if (source.WireType != ProtoBuf.WireType.String)
                 {
-                    int endForPacked7 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list7.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(endForPacked7));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -321,27 +312,26 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen7 != 0)
                     oldArr7.CopyTo(newArr7, 0);
                 list7.CopyTo(newArr7, oldLen7);
-                level_1_9.resultPoints = newArr7;
+                instance.resultPoints = newArr7;
                 continue;
             }
-            if (num == 10)
+            if (field == 10)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_10 = instance;
-                int[] oldArr8 = level_1_10.player1Rank;
+                int[] oldArr8 = instance.player1Rank;
                 System.Collections.Generic.List<int> list8 = new System.Collections.Generic.List<int>();
                 if (source.WireType != ProtoBuf.WireType.String)
                 {
-                    int endForPacked8 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list8.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(endForPacked8));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -357,27 +347,26 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen8 != 0)
                     oldArr8.CopyTo(newArr8, 0);
                 list8.CopyTo(newArr8, oldLen8);
-                level_1_10.player1Rank = newArr8;
+                instance.player1Rank = newArr8;
                 continue;
             }
-            if (num == 11)
+            if (field == 11)
             {
                 if (instance == null)
                 {
                     instance = new WarBattleArray();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                WarBattleArray level_1_11 = instance;
-                int[] oldArr9 = level_1_11.player2Rank;
+                int[] oldArr9 = instance.player2Rank;
                 System.Collections.Generic.List<int> list9 = new System.Collections.Generic.List<int>();
                 if (source.WireType != ProtoBuf.WireType.String)
                 {
-                    int endForPacked9 = source.FieldNumber;
+                    int fieldNumber = source.FieldNumber;
                     do
                     {
                         list9.Add(source.ReadInt32());
                     }
-                    while (source.TryReadFieldHeader(endForPacked9));
+                    while (source.TryReadFieldHeader(fieldNumber));
                 }
                 else
                 {
@@ -393,7 +382,7 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
                 if (oldLen9 != 0)
                     oldArr9.CopyTo(newArr9, 0);
                 list9.CopyTo(newArr9, oldLen9);
-                level_1_11.player2Rank = newArr9;
+                instance.player2Rank = newArr9;
                 continue;
             }
             // Unknown field numbers go to the extension data rather than being rejected, which
@@ -424,14 +413,13 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(WarInfo))
             ThrowUnexpectedSubtype(typeof(WarInfo), instance.GetType());
-        int num;
-        num = instance.warId;
+        int warId = instance.warId;
         // Zero is treated as the default and is not written at all, so a reader that receives no
         // field 1 leaves warId at 0. That makes "absent" and "zero" indistinguishable on the wire.
-        if (num != 0)
+        if (warId != 0)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(warId, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -442,10 +430,10 @@ public sealed partial class MyProtoBuffer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static WarInfo Read(WarInfo instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 if (instance == null)
                 {
