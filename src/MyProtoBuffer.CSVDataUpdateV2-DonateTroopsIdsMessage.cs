@@ -523,9 +523,9 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					// AppendBytes concatenates onto the existing taskTypes, so a repeated field 3,
 					// or decoding into a pre-filled instance, extends the array instead of
 					// overwriting it.
-					byte[] tmpinst3 = ProtoReader.AppendBytes((loc3 != null) ? loc3.taskTypes : null, reader);
-					if (tmpinst3 != null) {
-						loc3.taskTypes = tmpinst3;
+					byte[] taskTypes = ProtoReader.AppendBytes((loc3 != null) ? loc3.taskTypes : null, reader);
+					if (taskTypes != null) {
+						loc3.taskTypes = taskTypes;
 					}
 					continue;
 				case 4: {
@@ -552,11 +552,11 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						// A length-delimited field 4 is the packed form: one block holding many
 						// varints. Both forms must be accepted, because a sender may pack the
 						// repeated field even though Write here never does.
-						SubItemToken tmpinst4 = ProtoReader.StartSubItem(reader);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 							list.Add(reader.ReadInt32());
 						}
-						ProtoReader.EndSubItem(tmpinst4, reader);
+						ProtoReader.EndSubItem(token, reader);
 					}
 					// New values are appended to any counters already on the instance rather than
 					// replacing them. Existing [1, 2] plus incoming [3] gives [1, 2, 3]. A second,
@@ -569,9 +569,8 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						taskCounters.CopyTo(array, 0);
 					}
 					list.CopyTo(array, num6);
-					int[] tmpinst6 = array;
-					if (tmpinst6 != null) {
-						obj3.taskCounters = tmpinst6;
+					if (array != null) {
+						obj3.taskCounters = array;
 					}
 					continue;
 				}
@@ -604,21 +603,21 @@ public sealed partial class MyProtoBuffer : TypeModel {
 	/// <summary>
 	/// Slot 0 is omitted, but the timestamp is always written.
 	/// </summary>
-	private static void Write(global::DeployUnitAction baseAction, ProtoWriter writer) {
-		if (baseAction.GetType() != typeof(global::DeployUnitAction)) {
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::DeployUnitAction), baseAction.GetType());
+	private static void Write(global::DeployUnitAction deployUnitAction, ProtoWriter writer) {
+		if (deployUnitAction.GetType() != typeof(global::DeployUnitAction)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::DeployUnitAction), deployUnitAction.GetType());
 		}
-		int slot = baseAction.slot;
+		int slot = deployUnitAction.slot;
 		if (slot != 0) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(slot, writer);
 		}
-		DateTime timestamp = baseAction.timestamp;
+		DateTime timestamp = deployUnitAction.timestamp;
 		// Always written, so the reader always gets the sender's value, including DateTime's
 		// default.
 		ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 		BclHelpers.WriteDateTime(timestamp, writer);
-		ProtoWriter.AppendExtensionData(baseAction, writer);
+		ProtoWriter.AppendExtensionData(deployUnitAction, writer);
 	}
 
 		private static global::DeployUnitAction Read(global::DeployUnitAction obj, ProtoReader reader) {
@@ -932,11 +931,11 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					}
 					else {
 						// Packed run: all varints inside one length-delimited block.
-						SubItemToken tmpinst3 = ProtoReader.StartSubItem(reader);
+						SubItemToken token = ProtoReader.StartSubItem(reader);
 						while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
 							list.Add(reader.ReadInt32());
 						}
-						ProtoReader.EndSubItem(tmpinst3, reader);
+						ProtoReader.EndSubItem(token, reader);
 					}
 					// Same append rule as taskCounters: incoming ids go after any already present.
 					// Existing [7] plus incoming [8, 9] gives [7, 8, 9].
@@ -946,9 +945,8 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ids.CopyTo(array, 0);
 					}
 					list.CopyTo(array, num6);
-					int[] tmpinst5 = array;
-					if (tmpinst5 != null) {
-						obj2.ids = tmpinst5;
+					if (array != null) {
+						obj2.ids = array;
 					}
 					continue;
 				}
