@@ -117,27 +117,27 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::NewBuildingAction), value.GetType());
         }
-        int num = value.buildingType;
+        int buildingType = value.buildingType;
         // Zero is the default and is left out. On read, the target keeps its current value, which
         // is also 0 for a new instance, so an explicit 0 and an absent field look the same.
-        if (num != 0)
+        if (buildingType != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(buildingType, writer);
         }
-        byte b2 = value.x;
+        byte x = value.x;
         // x and y are bytes, so coordinates are limited to 0..255. The value 0 counts as the
         // default and is omitted.
-        if (b2 != 0)
+        if (x != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteByte(b2, writer);
+            global::ProtoBuf.ProtoWriter.WriteByte(x, writer);
         }
-        byte b3 = value.y;
-        if (b3 != 0)
+        byte y = value.y;
+        if (y != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteByte(b3, writer);
+            global::ProtoBuf.ProtoWriter.WriteByte(y, writer);
         }
         // The timestamp has no default check and is written on every call, even for
         // default(DateTime). BclHelpers writes it as a nested message, which is why the header
@@ -235,11 +235,11 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::NewLayoutAction), value.GetType());
         }
-        int num = value.layoutIndex;
-        if (num != 0)
+        int layoutIndex = value.layoutIndex;
+        if (layoutIndex != 0)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt32(layoutIndex, writer);
         }
         // The six arrays are written independently, and their lengths are never compared. The
         // reader rebuilds each one from its field number alone. Any pairing of ids with positions
@@ -707,11 +707,11 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::OutOfSyncMessage), value.GetType());
         }
-        string text = value.message;
-        if (text != null)
+        string message = value.message;
+        if (message != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(message, writer);
         }
         DateTime timestamp = value.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
@@ -787,17 +787,17 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFile), value.GetType());
         }
-        string text = value.user;
-        if (text != null)
+        string user = value.user;
+        if (user != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(user, writer);
         }
-        string text2 = value.saveFileUser;
-        if (text2 != null)
+        string saveFileUser = value.saveFileUser;
+        if (saveFileUser != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(saveFileUser, writer);
         }
         // A null data array writes nothing. A zero-length array still writes field 3 with length
         // 0.
@@ -807,11 +807,11 @@ public sealed partial class MyProtoBuffer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteBytes(data, writer);
         }
-        string text3 = value.versionNumber;
-        if (text3 != null)
+        string versionNumber = value.versionNumber;
+        if (versionNumber != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text3, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(versionNumber, writer);
         }
         DateTime timestamp = value.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
@@ -940,18 +940,18 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::ProtoSaveFileWithUserId), value.GetType());
         }
-        long num = value.userId;
-        if (num != 0L)
+        long userId = value.userId;
+        if (userId != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The id is written as a plain int64 varint. A negative id takes ten bytes.
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(userId, writer);
         }
-        string text = value.userName;
-        if (text != null)
+        string userName = value.userName;
+        if (userName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(userName, writer);
         }
         byte[] data = value.data;
         if (data != null)
@@ -959,20 +959,20 @@ public sealed partial class MyProtoBuffer : TypeModel
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
             global::ProtoBuf.ProtoWriter.WriteBytes(data, writer);
         }
-        string text2 = value.versionNumber;
-        if (text2 != null)
+        string versionNumber = value.versionNumber;
+        if (versionNumber != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text2, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(versionNumber, writer);
         }
         DateTime timestamp = value.timestamp;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.BclHelpers.WriteDateTime(timestamp, writer);
-        long num2 = value.additionalId;
-        if (num2 != 0L)
+        long additionalId = value.additionalId;
+        if (additionalId != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num2, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(additionalId, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -1104,11 +1104,11 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PublicDnsMessage), value.GetType());
         }
-        string text = value.publicDns;
-        if (text != null)
+        string publicDns = value.publicDns;
+        if (publicDns != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(publicDns, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -1171,18 +1171,18 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::PushNotificationIDMessage), value.GetType());
         }
-        string text = value.pnId;
-        if (text != null)
+        string pnId = value.pnId;
+        if (pnId != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(pnId, writer);
         }
         // Written as int64 to match ReadInt64 on field 2.
-        long num = value.newUserId;
-        if (num != 0L)
+        long newUserId = value.newUserId;
+        if (newUserId != 0L)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-            global::ProtoBuf.ProtoWriter.WriteInt64(num, writer);
+            global::ProtoBuf.ProtoWriter.WriteInt64(newUserId, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
@@ -1254,11 +1254,11 @@ public sealed partial class MyProtoBuffer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(global::Reconnect), value.GetType());
         }
-        string text = value.userName;
-        if (text != null)
+        string userName = value.userName;
+        if (userName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.ProtoWriter.WriteString(text, writer);
+            global::ProtoBuf.ProtoWriter.WriteString(userName, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
