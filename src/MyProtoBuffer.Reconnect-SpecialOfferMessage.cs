@@ -55,7 +55,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     {
         // Only the exact type is accepted. A subclass throws here instead of silently losing its
         // extra members.
-        if (((object)value).GetType() != typeof(global::ReconnectWithId)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReconnectWithId), ((object)value).GetType());
+        if (value.GetType() != typeof(global::ReconnectWithId)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReconnectWithId), value.GetType());
         long tmp1 = value.userId;
         // A userId of 0 is not written, so on the wire 0 and "missing" look the same. Field number
         // 1 must match the case in Read, or the value lands in the extension data as unknown.
@@ -93,7 +93,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::ReplayCommandMessage value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::ReplayCommandMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReplayCommandMessage), ((object)value).GetType());
+        if (value.GetType() != typeof(global::ReplayCommandMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReplayCommandMessage), value.GetType());
         int tmp1 = value.commandId;
         // Int32 values are written as plain varints. Under the protobuf encoding, a negative
         // commandId or frame number takes ten bytes.
@@ -232,7 +232,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::ReplayDebugMessage value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::ReplayDebugMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReplayDebugMessage), ((object)value).GetType());
+        if (value.GetType() != typeof(global::ReplayDebugMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReplayDebugMessage), value.GetType());
         string tmp1 = value.message;
         // An empty string is still written as a header with zero length, and it reads back as ""
         // rather than null.
@@ -272,7 +272,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::ReportPlayerMessage value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::ReportPlayerMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReportPlayerMessage), ((object)value).GetType());
+        if (value.GetType() != typeof(global::ReportPlayerMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ReportPlayerMessage), value.GetType());
         string tmp1 = value.informerName;
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
         long tmp2 = value.informerId;
@@ -342,7 +342,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::RequestLockMessage value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::RequestLockMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RequestLockMessage), ((object)value).GetType());
+        if (value.GetType() != typeof(global::RequestLockMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RequestLockMessage), value.GetType());
         long tmp1 = value.userId;
         if (tmp1 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest); }
         bool tmp2 = value.attacking;
@@ -393,7 +393,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::RequestRandomEnemyMessage value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::RequestRandomEnemyMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RequestRandomEnemyMessage), ((object)value).GetType());
+        if (value.GetType() != typeof(global::RequestRandomEnemyMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RequestRandomEnemyMessage), value.GetType());
         long tmp1 = value.userId;
         if (tmp1 != 0L) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt64(tmp1, dest); }
         int tmp2 = value.hqLevel;
@@ -444,7 +444,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::RequestTopList value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::RequestTopList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RequestTopList), ((object)value).GetType());
+        if (value.GetType() != typeof(global::RequestTopList)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::RequestTopList), value.GetType());
         bool tmp1 = value.isAlliance;
         if (tmp1) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteBoolean(tmp1, dest); }
         string tmp2 = value.localizationId;
@@ -503,7 +503,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::ResearchUnitAction value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::ResearchUnitAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ResearchUnitAction), ((object)value).GetType());
+        if (value.GetType() != typeof(global::ResearchUnitAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ResearchUnitAction), value.GetType());
         int tmp1 = value.unitType;
         if (tmp1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
         byte tmp2 = value.researchType;
@@ -557,7 +557,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::SaveAsAction value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::SaveAsAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SaveAsAction), ((object)value).GetType());
+        if (value.GetType() != typeof(global::SaveAsAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SaveAsAction), value.GetType());
         string tmp1 = value.saveName;
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -599,7 +599,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::SearchAllianceAction value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::SearchAllianceAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SearchAllianceAction), ((object)value).GetType());
+        if (value.GetType() != typeof(global::SearchAllianceAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SearchAllianceAction), value.GetType());
         string tmp1 = value.searchString;
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -639,7 +639,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::SendString value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::SendString)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SendString), ((object)value).GetType());
+        if (value.GetType() != typeof(global::SendString)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SendString), value.GetType());
         string tmp1 = value.name;
         if (tmp1 != null) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest); }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -679,7 +679,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::SetReserveUnitAction value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::SetReserveUnitAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SetReserveUnitAction), ((object)value).GetType());
+        if (value.GetType() != typeof(global::SetReserveUnitAction)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SetReserveUnitAction), value.GetType());
         int tmp1 = value.buildingId;
         if (tmp1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
         int tmp2 = value.unitType;
@@ -724,7 +724,7 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(global::SpecialOfferMessage value, global::ProtoBuf.ProtoWriter dest)
     {
-        if (((object)value).GetType() != typeof(global::SpecialOfferMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpecialOfferMessage), ((object)value).GetType());
+        if (value.GetType() != typeof(global::SpecialOfferMessage)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SpecialOfferMessage), value.GetType());
         int tmp1 = value.hoursValid;
         if (tmp1 != 0) { global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest); }
         int tmp2 = value.offerId;

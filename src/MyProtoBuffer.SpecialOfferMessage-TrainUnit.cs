@@ -93,9 +93,9 @@ public sealed partial class MyProtoBuffer : TypeModel
         // Only the exact type is accepted. A derived instance throws, because its extra members
         // have no field numbers in this layout. A null obj fails at GetType with a
         // NullReferenceException before anything is written.
-        if (((object)obj).GetType() != typeof(SyncConnection))
+        if (obj.GetType() != typeof(SyncConnection))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(SyncConnection), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(SyncConnection), obj.GetType());
         }
 
         int __tagLocal_2 = obj.syncData;
@@ -379,9 +379,9 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(TerrainChangeMessage obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(TerrainChangeMessage))
+        if (obj.GetType() != typeof(TerrainChangeMessage))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TerrainChangeMessage), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TerrainChangeMessage), obj.GetType());
         }
 
         int __tagLocal_2 = obj.id;
@@ -449,9 +449,9 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(TeslaTowerChargeLeft obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(TeslaTowerChargeLeft))
+        if (obj.GetType() != typeof(TeslaTowerChargeLeft))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TeslaTowerChargeLeft), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TeslaTowerChargeLeft), obj.GetType());
         }
 
         int __tagLocal_2 = obj.buildingId;
@@ -543,9 +543,9 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(TopListAction obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(TopListAction))
+        if (obj.GetType() != typeof(TopListAction))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TopListAction), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TopListAction), obj.GetType());
         }
 
         string[] __tagLocal_2 = obj.names;
@@ -1183,9 +1183,9 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static void Write(TrainUnit obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(TrainUnit))
+        if (obj.GetType() != typeof(TrainUnit))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(TrainUnit), ((object)obj).GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(TrainUnit), obj.GetType());
         }
 
         int __tagLocal_2 = obj.buildingId;
