@@ -13,11 +13,11 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::MoveAction Read(global::MoveAction value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message, and that ends the loop.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -154,10 +154,10 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::NewBuildingAction Read(global::NewBuildingAction value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                     {
@@ -323,13 +323,13 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::NewLayoutAction Read(global::NewLayoutAction value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
+        int field;
         // This holds the current property value for whichever case is running. Each case reloads
         // it before use, so nothing carries over between fields.
         int[] array;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -725,10 +725,10 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::OutOfSyncMessage Read(global::OutOfSyncMessage value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -825,10 +825,10 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::ProtoSaveFile Read(global::ProtoSaveFile value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -983,10 +983,10 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::ProtoSaveFileWithUserId Read(global::ProtoSaveFileWithUserId value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -1119,10 +1119,10 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::PublicDnsMessage Read(global::PublicDnsMessage value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
@@ -1193,10 +1193,10 @@ public sealed partial class MyProtoBuffer : TypeModel
     /// </summary>
     private static global::PushNotificationIDMessage Read(global::PushNotificationIDMessage value, global::ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (field)
             {
                 case 1:
                 {
