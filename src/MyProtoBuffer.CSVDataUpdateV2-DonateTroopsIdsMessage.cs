@@ -537,16 +537,16 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					global::DailyMissionsMessage obj3 = obj;
 					int[] taskCounters = obj3.taskCounters;
 					List<int> list = new List<int>();
-					int num3;
+					int repeatedField;
 					// Any wire type other than String is the unpacked form: one varint per header.
 					// TryReadFieldHeader consumes further headers only while they carry the same
 					// field number, so a run of consecutive field-4 entries is read in one pass.
 					if (reader.WireType != WireType.String) {
-						num3 = reader.FieldNumber;
+						repeatedField = reader.FieldNumber;
 						do {
 							list.Add(reader.ReadInt32());
 						}
-						while (reader.TryReadFieldHeader(num3));
+						while (reader.TryReadFieldHeader(repeatedField));
 					}
 					else {
 						// A length-delimited field 4 is the packed form: one block holding many
@@ -561,14 +561,14 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					// New values are appended to any counters already on the instance rather than
 					// replacing them. Existing [1, 2] plus incoming [3] gives [1, 2, 3]. A second,
 					// non-adjacent run of field 4 re-enters this case and appends again.
-					int num6 = (taskCounters?.Length ?? 0);
+					int oldLength = (taskCounters?.Length ?? 0);
 					// An empty packed block on an instance with no counters yields an empty array,
 					// not null.
-					int[] array = new int[num6 + list.Count];
-					if (num6 != 0) {
+					int[] array = new int[oldLength + list.Count];
+					if (oldLength != 0) {
 						taskCounters.CopyTo(array, 0);
 					}
-					list.CopyTo(array, num6);
+					list.CopyTo(array, oldLength);
 					if (array != null) {
 						obj3.taskCounters = array;
 					}
@@ -920,14 +920,14 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					global::DonateTroopsIdsMessage obj2 = obj;
 					int[] ids = obj2.ids;
 					List<int> list = new List<int>();
-					int num3;
+					int repeatedField;
 					// Unpacked run: consecutive field-1 varints are gathered in one pass.
 					if (reader.WireType != WireType.String) {
-						num3 = reader.FieldNumber;
+						repeatedField = reader.FieldNumber;
 						do {
 							list.Add(reader.ReadInt32());
 						}
-						while (reader.TryReadFieldHeader(num3));
+						while (reader.TryReadFieldHeader(repeatedField));
 					}
 					else {
 						// Packed run: all varints inside one length-delimited block.
@@ -939,12 +939,12 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					}
 					// Same append rule as taskCounters: incoming ids go after any already present.
 					// Existing [7] plus incoming [8, 9] gives [7, 8, 9].
-					int num6 = (ids?.Length ?? 0);
-					int[] array = new int[num6 + list.Count];
-					if (num6 != 0) {
+					int oldLength = (ids?.Length ?? 0);
+					int[] array = new int[oldLength + list.Count];
+					if (oldLength != 0) {
 						ids.CopyTo(array, 0);
 					}
-					list.CopyTo(array, num6);
+					list.CopyTo(array, oldLength);
 					if (array != null) {
 						obj2.ids = array;
 					}
