@@ -534,8 +534,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					global::DailyMissionsMessage obj3 = obj;
-					int[] taskCounters = obj3.taskCounters;
+					int[] taskCounters = obj.taskCounters;
 					List<int> list = new List<int>();
 					int repeatedField;
 					// Any wire type other than String is the unpacked form: one varint per header.
@@ -570,7 +569,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					}
 					list.CopyTo(array, oldLength);
 					if (array != null) {
-						obj3.taskCounters = array;
+						obj.taskCounters = array;
 					}
 					continue;
 				}
@@ -917,8 +916,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 						ProtoReader.NoteObject(tmpinst, reader);
 						obj = tmpinst;
 					}
-					global::DonateTroopsIdsMessage obj2 = obj;
-					int[] ids = obj2.ids;
+					int[] ids = obj.ids;
 					List<int> list = new List<int>();
 					int repeatedField;
 					// Unpacked run: consecutive field-1 varints are gathered in one pass.
@@ -946,7 +944,7 @@ public sealed partial class MyProtoBuffer : TypeModel {
 					}
 					list.CopyTo(array, oldLength);
 					if (array != null) {
-						obj2.ids = array;
+						obj.ids = array;
 					}
 					continue;
 				}
