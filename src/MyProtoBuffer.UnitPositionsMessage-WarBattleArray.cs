@@ -352,12 +352,11 @@ public sealed partial class MyProtoBuffer : TypeModel
                             instance = new UserInfo();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        UserInfo target = instance;
                         string text = source.ReadString();
                         // A null result leaves the existing name in place instead of clearing it.
                         if (text != null)
                         {
-                            target.name = text;
+                            instance.name = text;
                         }
                         continue;
                     }
@@ -506,11 +505,10 @@ public sealed partial class MyProtoBuffer : TypeModel
                     instance = new UserList();
                     ProtoReader.NoteObject(instance, source);
                 }
-                UserList target = instance;
                 string text = source.ReadString();
                 if (text != null)
                 {
-                    target.users = text;
+                    instance.users = text;
                 }
             }
         }
